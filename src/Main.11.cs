@@ -228,9 +228,8 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
                         // Loop numbers are 1-based: tab index 0 is loop 1.
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         // Clearing the filter lets lacoBindingSource show all loops again.
                         lacoBindingSource.RemoveFilter();
@@ -267,8 +266,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -299,8 +297,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -331,8 +328,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -363,8 +359,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -395,8 +390,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -427,8 +421,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -459,8 +452,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -491,8 +483,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -523,8 +514,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -555,8 +545,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -587,8 +576,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }
@@ -619,8 +607,7 @@ namespace Loop_Calculator
                         txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                         txtmissloop.Text = "125";
                         imgright.Visible = true; imgwrong.Visible = false;
-                        lacoBindingSource.Filter = "idsistema=" + siscol0linha;
-                        lacoBindingSource.Filter = "numlaco=" + (tabLacos.SelectedIndex + 1);
+                        lacoBindingSource.Filter = "idsistema=" + siscol0linha + " AND numlaco=" + (tabLacos.SelectedIndex + 1);
                         lacoBindingSource.RemoveCurrent();
                         lacoBindingSource.RemoveFilter();
                     }

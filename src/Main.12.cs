@@ -224,6 +224,147 @@ namespace Loop_Calculator
             }
         }
         /// <summary>
+        /// Adds the main panel selected in lstequipment as system 1. A blank main-panel row left by
+        /// deleting the main panel is filled in again instead of adding a row.
+        /// </summary>
+        private void inserirpainel() {
+            this.last_inserted_device_type = botao_t.PAINEL;
+
+            if (this.lstequipment.SelectedItem == null) return;
+            if (this.panelmain) {
+                this.message(26);
+                return;
+            }
+            foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows) {
+                if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
+                    System.Data.DataRow row2;
+                    if (this.sistemaBindingSource.Count > 0 && this.sistemaDataGridView[3, 0].Value.ToString() == "") {
+                        row2 = this.loopDataSet.Sistema.Rows[0];
+                        this.sistemaDataGridView.Rows[0].DefaultCellStyle = new DataGridViewCellStyle();
+                        this.sistemaDataGridView.Rows[0].ErrorText = "";
+                        this.sistemaDataGridView.Rows[0].ReadOnly = false;
+                    } else {
+                        // The main panel is always id 1.
+                        if (this.insiscol < 1) this.insiscol = 1;
+                        row2 = this.loopDataSet.Sistema.NewRow();
+                        row2[0] = row2[1] = this.insiscol++;
+                    }
+                    this.preenchersistema(row2, row, 24, 30);
+                    if (row2.RowState == DataRowState.Detached) this.loopDataSet.Sistema.Rows.Add(row2);
+                    this.siscol0linha = Convert.ToInt32(row2[0]);
+                    this.altera = true;
+                    break;
+                }
+            }
+        }
+        /// <summary>
+        /// Adds the repeater, display, power supply or panel selected in lstequipment as a new
+        /// system. Only PANEL types share the standby and alarm times of the main panel.
+        /// </summary>
+        private void inserirrepetidor() {
+            this.last_inserted_device_type = botao_t.REPETIDOR;
+
+            foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows) {
+                if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
+                    System.Data.DataRow row2 = this.loopDataSet.Sistema.NewRow();
+                    row2[0] = row2[1] = this.insiscol++;
+                    if (row[16].ToString() == "PANEL")
+                        this.preenchersistema(row2, row, this.loopDataSet.Sistema.Rows[0][7], this.loopDataSet.Sistema.Rows[0][8]);
+                    else
+                        this.preenchersistema(row2, row, 0, 0);
+                    this.loopDataSet.Sistema.Rows.Add(row2);
+                    this.ver_expansiblemodules();
+                    this.altera = true;
+                    this.sistemaDataGridView.Select();
+                    break;
+                }
+            }
+        }
+        /// <summary>
+        /// Fills a Sistema row from the Painel row of its model and adds its loops to the total.
+        /// </summary>
+        private void preenchersistema(System.Data.DataRow sys_row, System.Data.DataRow painel_row, object tempomanut, object tempoalarme) {
+            sys_row[2] = painel_row[2];
+            sys_row[3] = painel_row[1];
+            sys_row[4] = painel_row[3];
+            sys_row[5] = painel_row[4];
+            sys_row[6] = 0;
+            sys_row[7] = tempomanut;
+            sys_row[8] = tempoalarme;
+            sys_row[9] = 0;
+            sys_row[10] = sys_row[11] = sys_row[12] = false;
+            sys_row[13] = painel_row[0];
+            this.numlacostotal += Convert.ToInt16(painel_row[2]);
+            if (this.numlacostotal < 10) this.lbltotalacos.Text = "0" + this.numlacostotal.ToString(); else this.lbltotalacos.Text = this.numlacostotal.ToString();
+        }
+        /// <summary>
+        /// Adds one interface of the model selected in lstequipment to the selected system, or one
+        /// more to its row, and makes that row current for verinterface.
+        /// </summary>
+        private void inseririnterface() {
+            this.last_inserted_device_type = botao_t.INTERFACE;
+
+            if (this.sistemaBindingSource.Count > 0) {
+                this.siscol0linha = Convert.ToInt32(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
+                if (this.sistemaDataGridView.CurrentRow.Cells[3].Value.ToString() == "") {
+                    this.message(0);
+                    EventArgs e = new EventArgs();
+                    this.btnpainel_Click(this, e);
+                    return;
+                }
+                foreach (System.Data.DataRow row in this.loopDataSet.Interface.Rows) {
+                    if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
+                        System.Data.DataRow row2 = null;
+                        foreach (System.Data.DataRow row3 in this.loopDataSet.SistemaInterface.Rows) {
+                            if (Convert.ToInt32(row3[0]) == this.siscol0linha && row3[2].ToString() == row[1].ToString()) {
+                                row2 = row3;
+                                row3[1] = Convert.ToInt16(row3[1]) + 1;
+                                break;
+                            }
+                        }
+                        if (row2 == null) {
+                            row2 = this.loopDataSet.SistemaInterface.NewRow();
+                            row2[0] = this.siscol0linha;
+                            row2[1] = 1;
+                            row2[2] = row[1];
+                            row2[3] = Convert.ToSingle(row[2]);
+                            row2[4] = row[0];
+                            this.loopDataSet.SistemaInterface.Rows.Add(row2);
+                        }
+                        for (int i = 0; i < this.sistemaInterfaceBindingSource.Count; i++) {
+                            if (((DataRowView)this.sistemaInterfaceBindingSource[i]).Row == row2) this.sistemaInterfaceBindingSource.Position = i;
+                        }
+                        break;
+                    }
+                }
+                this.altera = true;
+            }
+        }
+        /// <summary>
+        /// Takes back the last system of the model selected in lstequipment, with its interfaces,
+        /// sounders and accessories, when the repeater limit is passed.
+        /// </summary>
+        private void remover_repetidor() {
+            System.Data.DataRow row2 = null;
+
+            foreach (System.Data.DataRow row in this.loopDataSet.Sistema.Rows) {
+                if (row[3].ToString() == this.lstequipment.SelectedItem.ToString() && Convert.ToInt32(row[0]) != 1) row2 = row;
+            }
+            if (row2 == null) return;
+            foreach (System.Data.DataTable table in new System.Data.DataTable[] { this.loopDataSet.SistemaInterface, this.loopDataSet.Sirenes, this.loopDataSet.Acessorios }) {
+                foreach (System.Data.DataRow row3 in table.Select("idsistema=" + row2[0].ToString())) row3.Delete();
+            }
+            foreach (System.Data.DataRow row4 in this.loopDataSet.Painel.Rows) {
+                if (row4[1].ToString() == row2[3].ToString()) {
+                    this.numlacostotal -= Convert.ToInt16(row4[2]);
+                    if (this.numlacostotal < 10) this.lbltotalacos.Text = "0" + this.numlacostotal.ToString(); else this.lbltotalacos.Text = this.numlacostotal.ToString();
+                    break;
+                }
+            }
+            row2.Delete();
+            this.altera = true;
+        }
+        /// <summary>
         /// Same decrement-or-delete rule as removerinterface, applied to the Acessorios table.
         /// </summary>
         private void removeracessorio() {
@@ -821,15 +962,15 @@ namespace Loop_Calculator
                         {
                             // A single remaining J-NET-ADV row clears the main interface, while a
                             // single INT row becomes it.
-                            if (this.sistemaInterfaceDataGridView[1, 0].Value.ToString().StartsWith("J-NET-ADV"))
+                            if (this.sistemaInterfaceDataGridView[2, 0].Value.ToString().StartsWith("J-NET-ADV"))
                             {
                                 this.intermain = false;
                                 this.mainterface = "";
                             }
-                            else if (this.sistemaInterfaceDataGridView[1, 0].Value.ToString().StartsWith("INT"))
+                            else if (this.sistemaInterfaceDataGridView[2, 0].Value.ToString().StartsWith("INT"))
                             {
                                 this.intermain = true;
-                                this.mainterface = this.sistemaInterfaceDataGridView[1, 0].Value.ToString();
+                                this.mainterface = this.sistemaInterfaceDataGridView[2, 0].Value.ToString();
                             }
                         }
 

@@ -782,6 +782,72 @@ namespace Loop_Calculator
                     break;
             }
         }
+
+        /// <summary>
+        /// Choosing a system on the loop tab shows its loop tabs, one per loop of its panel, and
+        /// the loop on the selected tab.
+        /// </summary>
+        private void sistemaDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+
+            int n = 0;
+            string nome = sistemaDataGridView1[3, e.RowIndex].Value.ToString();
+            siscol0linha = Convert.ToInt32(sistemaDataGridView1[0, e.RowIndex].Value);
+            // sistemaDataGridView shares the binding source, so it moves to the same system.
+            sistemaBindingSource.Position = e.RowIndex;
+            if (check_for_psu(nome))
+            {
+                foreach (DataRow row in loopDataSet.Painel.Rows)
+                {
+                    if (row[1].ToString() == nome)
+                    {
+                        n = Convert.ToInt16(row[2]);
+                        break;
+                    }
+                }
+            }
+            colocarlacos(n);
+            tabLacos_SelectedIndexChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Shows the loop on the selected tab: its devices, section, length and results, or the
+        /// defaults of an empty loop.
+        /// </summary>
+        private void tabLacos_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabLacos.SelectedIndex < 0) return;
+
+            lacosBindingSource.Filter = "numlaco='" + (tabLacos.SelectedIndex + 1) + "' AND idsistema=" + siscol0linha;
+            if (lacosBindingSource.Count > 0)
+            {
+                foreach (DataRow i in loopDataSet.Laco.Rows)
+                {
+                    if (Convert.ToInt32(i[0]) == siscol0linha && Convert.ToInt16(i[1]) == tabLacos.SelectedIndex + 1)
+                    {
+                        cmbseccao.SelectedItem = Convert.ToSingle(i[2]).ToString();
+                        lblcomp.Text = Convert.ToInt16(i[3]).ToString();
+                        break;
+                    }
+                }
+                pnlloopinfo.Enabled = panelres.Enabled = true;
+                verdispositivos(tabLacos.SelectedIndex);
+            }
+            else
+            {
+                if (rdButtom1.Checked) cmbseccao.SelectedIndex = 4; else if (rdButtom2.Checked) cmbseccao.SelectedIndex = 5;
+                lblcomp.Text = "2000";
+                txtcomentlaco.Clear();
+                txtcomentlaco.ForeColor = System.Drawing.Color.Black;
+                pnlloopinfo.Enabled = panelres.Enabled = false;
+                backup = txtcomentlaco.Text = textos(136, lang);
+                txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = "0";
+                txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
+                txtmissloop.Text = "125";
+                imgright.Visible = true; imgwrong.Visible = false;
+            }
+        }
         #endregion
     }
 }

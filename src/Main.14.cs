@@ -51,11 +51,10 @@ namespace Loop_Calculator {
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
-                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha);
                             // The numlaco value comes from the selected tab, not from which grid
                             // raised the event. Tab index 8 gives numlaco=8+1=9, so the record
                             // removed belongs to whichever tab is showing.
-                            lacoBindingSource.Filter = "numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
+                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha) + " AND numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
                             // This removes the row that is current in the filtered view of
                             // lacoBindingSource, which is a different source from the device list
                             // emptied above.
@@ -112,8 +111,7 @@ namespace Loop_Calculator {
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
-                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha);
-                            lacoBindingSource.Filter = "numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
+                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha) + " AND numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
                             lacoBindingSource.RemoveCurrent();
                             lacoBindingSource.RemoveFilter();
                         }
@@ -158,8 +156,7 @@ namespace Loop_Calculator {
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
-                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha);
-                            lacoBindingSource.Filter = "numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
+                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha) + " AND numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
                             lacoBindingSource.RemoveCurrent();
                             lacoBindingSource.RemoveFilter();
                         }
@@ -205,8 +202,7 @@ namespace Loop_Calculator {
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
-                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha);
-                            lacoBindingSource.Filter = "numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
+                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha) + " AND numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
                             lacoBindingSource.RemoveCurrent();
                             lacoBindingSource.RemoveFilter();
                         }
@@ -252,8 +248,7 @@ namespace Loop_Calculator {
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
-                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha);
-                            lacoBindingSource.Filter = "numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
+                            lacoBindingSource.Filter = "idsistema=" + Convert.ToString(siscol0linha) + " AND numlaco=" + Convert.ToString(tabLacos.SelectedIndex + 1);
                             lacoBindingSource.RemoveCurrent();
                             lacoBindingSource.RemoveFilter();
                         }
@@ -535,6 +530,7 @@ namespace Loop_Calculator {
             lblinstproject.Text = Convert.ToString(textos(53, a));
             lblobsproject.Text = Convert.ToString(textos(54, a));
             rdbjuno.Text =Convert.ToString(textos(128, a));
+            rdbjunior.Text = Convert.ToString(textos(127, a));
             lblsispaineis.Text = Convert.ToString(textos(56, a));
             lblsisinterface.Text = Convert.ToString(textos(57, a));
             lblsireneconv.Text = Convert.ToString(textos(58, a));

@@ -21,8 +21,16 @@ namespace Loop_Calculator {
 
         #region ENUMERATIONS
 
+        /// <summary>
+        /// The values are compared against tabulador.SelectedIndex, so their order must follow the
+        /// order of the tab pages.
+        /// </summary>
         private enum state_t
             {
+            PROJECT_TAB = 0,
+            SYSTEM_TAB,
+            LOOP_TAB,
+            REPEATER_LOOP_TAB,
             NONE,
             INCREMENT,
             ADD_ROW,
@@ -36,10 +44,6 @@ namespace Loop_Calculator {
             EXCEEDED_DISPOSITIVOS,
             HIDE,
             SHOW,
-            SYSTEM_TAB,
-            LOOP_TAB,
-            REPEATER_LOOP_TAB,
-            PROJECT_TAB,
             YES,
             NO,
             CANCEL,
@@ -93,180 +97,40 @@ namespace Loop_Calculator {
             LOOPMODULES,
             }
 
-        // @brief: INFORMAÇÕES AO LONGO DO MODO DE SIMULAÇÂO
-
-        private struct limites_t{
-
-            // limites
-            public int used_ioaux;      // usados de IO/AUX
-            public int limit_ioaux;     // limite de IO/AUX
-            public int used_channels;   // usados de canais do painel
-            public int limit_channels;  // limite de canais
-
-            public int used_dg;         //usados de sirenes de gabinete
-            public int limit_dg;        //limit de sirenes de gabinete
-            public int used_int;        //usados de interfaces interrnas
-            public int limit_int;       //limite de interfaces internas
-
-            public int used_repeaters;  //usados de repetidores
-            public int limit_repeaters; //limite de repetidores
-            public int used_displays;   //usados de displays
-            public int limit_displays;  //limite de displays
-
-            /// <summary>
-            /// Counts what remains, unlike the used_* fields, so it moves opposite to them as slots
-            /// are taken.
-            /// </summary>
-            public int remain_slot_mix; //usados de slots mistos
-            public int limit_slot_mix;  //limite de slots mistos
-
-            public int mix_count_int;   //contador de slots mistos para interfaces internas
-            public int mix_count_dg;    //contador de slots mistos para sirenes de gabinete
-
-            public int main_panel_int_count;
-            public int aux_panel_int_count;
-
-            public double main_panel_bat_threshold;
-
-            // string
-            public string main_panel;   // painel principal
-            public string actual_panel; // painel atual
-            // flags
-            public bool full_channels;      // indicador de canais cheios
-            public bool full_ioaux;         // indicador de IO/AUX cheios
-            public bool full_slot_int;      // indicador de slots cheios internos
-            public bool full_slot_dg;       // indicador de slots cheios de gabinete
-            public bool full_repeaters;     // indicador de repetidores cheios
-
-            public bool main_panel_interface_fault;
-            public bool aux_panel_interface_fault;
-
-            // exceptions
-            public bool exceeded_channels;
-            public bool exceeded_ioaux;
-            public bool exceeded_slot_int;
-            public bool exceeded_slot_dg;
-            public bool exceeded_repeaters; // repetidores
-            public bool exceeded_displays;  // displays
-            public bool exceeded_interfaces;// interfaces
-            public bool exceeded_sirenes;   // sirenes
-            public bool exceeded_acessorios;// acessórios
-            public bool exceeded_loop;      // loop
-            public bool exceeded_en54;      // en54
-
-            /// <summary>
-            /// Sets every counter and limit to zero, both panel names to empty and every flag to
-            /// false. main_panel_bat_threshold is left unchanged. Because limites_t is a struct,
-            /// calling this on a copy leaves the original untouched.
-            /// </summary>
-            public void init_vars(){
-                this.used_ioaux = 0;
-                this.limit_ioaux = 0;
-                this.used_channels = 0;
-                this.limit_channels = 0;
-
-                this.used_dg = 0;
-                this.limit_dg = 0;
-                this.used_int = 0;
-                this.limit_int = 0;
-                this.remain_slot_mix = 0;
-                this.limit_slot_mix = 0;
-
-                this.used_repeaters = 0;
-                this.limit_repeaters = 0;
-                this.used_displays = 0;
-                this.limit_displays = 0;
-
-                this.mix_count_int = 0;
-                this.mix_count_dg = 0;
-                this.main_panel_int_count = 0;
-                this.aux_panel_int_count = 0;
-
-                this.main_panel = "";
-                this.actual_panel = "";
-                this.full_channels = false;
-                this.full_ioaux = false;
-                this.full_slot_int = false;
-                this.full_slot_dg = false;
-                this.full_repeaters = false;
-                this.main_panel_interface_fault = false;
-                this.aux_panel_interface_fault = false;
-                this.exceeded_channels = false;
-                this.exceeded_ioaux = false;
-                this.exceeded_slot_int = false;
-                this.exceeded_slot_dg = false;
-                this.exceeded_repeaters = false;
-                this.exceeded_displays = false;
-                this.exceeded_interfaces = false;
-                this.exceeded_sirenes = false;
-                this.exceeded_acessorios = false;
-                this.exceeded_loop = false;
-                this.exceeded_en54 = false;
+        /// <summary>
+        /// Text rows of dt that the code names.
+        /// </summary>
+        private static class Textos
+            {
+            public const int MAX_IALARM = 121;
+            public const int REMOVE = 125;
+            public const int ERROR = 163;
+            public const int SYSTEM_DATA_ERROR = 187;
             }
 
-            /// <summary>
-            /// Performs exactly the same assignments as init_vars, so a change to one must be made
-            /// in the other as well.
-            /// </summary>
-            public void reset_vars(){
-                this.used_ioaux = 0;
-                this.limit_ioaux = 0;
-                this.used_channels = 0;
-                this.limit_channels = 0;
-
-                this.used_dg = 0;
-                this.limit_dg = 0;
-                this.used_int = 0;
-                this.limit_int = 0;
-                this.remain_slot_mix = 0;
-                this.limit_slot_mix = 0;
-
-                this.used_repeaters = 0;
-                this.limit_repeaters = 0;
-                this.used_displays = 0;
-                this.limit_displays = 0;
-
-                this.mix_count_int = 0;
-                this.mix_count_dg = 0;
-                this.main_panel_int_count = 0;
-                this.aux_panel_int_count = 0;
-
-                this.main_panel = "";
-                this.actual_panel = "";
-                this.full_channels = false;
-                this.full_ioaux = false;
-                this.full_slot_int = false;
-                this.full_slot_dg = false;
-                this.full_repeaters = false;
-                this.main_panel_interface_fault = false;
-                this.aux_panel_interface_fault = false;
-                this.exceeded_channels = false;
-                this.exceeded_ioaux = false;
-                this.exceeded_slot_int = false;
-                this.exceeded_slot_dg = false;
-                this.exceeded_repeaters = false;
-                this.exceeded_displays = false;
-                this.exceeded_interfaces = false;
-                this.exceeded_sirenes = false;
-                this.exceeded_acessorios = false;
-                this.exceeded_loop = false;
-                this.exceeded_en54 = false;
+        /// <summary>
+        /// Values of m for mensagem.
+        /// </summary>
+        private static class Mensagens
+            {
+            public const int REMOVE = 1;
             }
 
-        }
+        /// <summary>
+        /// Text row of the report's subtitle.
+        /// </summary>
+        public const int loop_iquis_threshold = 107;
 
         //-------------------------------------------------------------------
         #endregion ENUMERATIONS
 
         private DialogResult res; // @brief: Variável para identificar a resposta do usuário
-        LoopDataSet loopDataSet;
         LoopDataSetTableAdapters.DispositivosTableAdapter dispositivosTableAdapter;
         private System.Windows.Forms.Panel pnlsissirenes;
         private System.Windows.Forms.Label lblsireneconv;
         private System.Windows.Forms.Panel pnlsisinterface;
         private System.Windows.Forms.Label lblsisinterface;
         private System.Windows.Forms.Panel pnlrespanel;
-        private System.Windows.Forms.Label lbltotal;
         private System.Windows.Forms.Panel pnlsispaineis;
         private System.Windows.Forms.Label lblsispaineis;
         private System.Windows.Forms.Panel pnlsislacos;
@@ -284,13 +148,8 @@ namespace Loop_Calculator {
         private System.Windows.Forms.Label lblacessorios;
         private System.Windows.Forms.Panel pnlselectedpanel;
         private System.Windows.Forms.Label lblselectedpanel;
-        private System.Windows.Forms.BindingSource lacosBindingSource;
 
 
-        /// <summary>
-        /// Each row holds one message, and each column holds that message in one language.
-        /// </summary>
-        private DataTable dt;//@brief: Variável para os textos de erro/avisos de cada idioma
 
         //@brief: função para criar mensagem de sair/cancelar
         private int mensagem(int m, string n)
@@ -482,17 +341,17 @@ namespace Loop_Calculator {
                 // spellings added here, or names stored in it will never be translated again.
                 if ((row[1].ToString() == "Detectores" || row[1].ToString() == "Detectors") ||
                     ((row[1].ToString() == "Melder" || row[1].ToString() == "Detektorer") ||
-                    (row[1].ToString() == "Ilmaisimet"))) row[1] = textos(93, lang);
+                    (row[1].ToString() == "Ilmaisimet" || row[1].ToString() == "Rivelatori"))) row[1] = textos(93, lang);
 
                 else if (row[1].ToString() == "Botoneiras" || row[1].ToString() == "Call Points" || row[1].ToString() == "Handmelder" ||
                     row[1].ToString() == "Manuelle meldere" || row[1].ToString() == "Palopainikkeet" || row[1].ToString() == "Brandtryckknappar" ||
-                    row[1].ToString() == "Pulsadores") row[1] = textos(94, lang);
+                    row[1].ToString() == "Pulsadores" || row[1].ToString() == "Pulsanti") row[1] = textos(94, lang);
 
                 else if (row[1].ToString() == "Sirenes" || row[1].ToString() == "Sounders" || row[1].ToString() == "Sirenen" ||
-                    row[1].ToString() == "Sirener" || row[1].ToString() == "Sireenit" || row[1].ToString() == "Sirenas") row[1] = textos(95, lang);
+                    row[1].ToString() == "Sirener" || row[1].ToString() == "Sireenit" || row[1].ToString() == "Sirenas" || row[1].ToString() == "Sirene") row[1] = textos(95, lang);
 
                 else if (row[1].ToString() == "Módulos" || row[1].ToString() == "Modules" || row[1].ToString() == "Module" ||
-                    row[1].ToString() == "Moduler" || row[1].ToString() == "Moduulit" || row[1].ToString() == "Modulos") row[1] = textos(96, lang);
+                    row[1].ToString() == "Moduler" || row[1].ToString() == "Moduulit" || row[1].ToString() == "Modulos" || row[1].ToString() == "Moduli") row[1] = textos(96, lang);
 
             }
             // Only Dispositivos is written back to the database; the Lacos changes below stay in
@@ -510,17 +369,17 @@ namespace Loop_Calculator {
                 // kept in step with the Dispositivos lists.
                 if ((row[3].ToString() == "Detectores" || row[3].ToString() == "Detectors") ||
                     ((row[3].ToString() == "Melder" || row[3].ToString() == "Detektorer") ||
-                    (row[3].ToString() == "Ilmaisimet"))) row[3] = textos(93, lang);
+                    (row[3].ToString() == "Ilmaisimet" || row[3].ToString() == "Rivelatori"))) row[3] = textos(93, lang);
 
                 else if (row[3].ToString() == "Botoneiras" || row[3].ToString() == "Call Points" || row[3].ToString() == "Handmelder" ||
                     row[3].ToString() == "Manuelle meldere" || row[3].ToString() == "Palopainikkeet" || row[3].ToString() == "Brandtryckknappar" ||
-                    row[3].ToString() == "Pulsadores") row[3] = textos(94, lang);
+                    row[3].ToString() == "Pulsadores" || row[3].ToString() == "Pulsanti") row[3] = textos(94, lang);
 
                 else if (row[3].ToString() == "Sirenes" || row[3].ToString() == "Sounders" || row[3].ToString() == "Sirenen" ||
-                    row[3].ToString() == "Sirener" || row[3].ToString() == "Sireenit" || row[3].ToString() == "Sirenas") row[3] = textos(95, lang);
+                    row[3].ToString() == "Sirener" || row[3].ToString() == "Sireenit" || row[3].ToString() == "Sirenas" || row[3].ToString() == "Sirene") row[3] = textos(95, lang);
 
                 else if (row[3].ToString() == "Módulos" || row[3].ToString() == "Modules" || row[3].ToString() == "Module" ||
-                    row[3].ToString() == "Moduler" || row[3].ToString() == "Moduulit" || row[3].ToString() == "Modulos") row[3] = textos(96, lang);
+                    row[3].ToString() == "Moduler" || row[3].ToString() == "Moduulit" || row[3].ToString() == "Modulos" || row[3].ToString() == "Moduli") row[3] = textos(96, lang);
 
 
             }

@@ -16,11 +16,6 @@ namespace Loop_Calculator
     public partial class Main : Form
     {
         /// <summary>
-        /// Variável que registra se o painel já está no espaço de trabalho ou não.
-        /// </summary>
-        private bool panelmain = false;
-
-        /// <summary>
         /// Método que habilita ou desabilita os botões da área de inclusão de equipamentos e módulos
         /// </summary>
         private void enable_loop_buttons() {

@@ -40,6 +40,8 @@ namespace Loop_Calculator
             public bool exceeded_repeaters;
             public bool exceeded_interfaces;
             public bool exceeded_acessorios;
+            public bool exceeded_loop;
+            public bool exceeded_en54;
 
             public bool full_ioaux;
             public bool full_channels;
@@ -76,6 +78,8 @@ namespace Loop_Calculator
                 exceeded_repeaters = false;
                 exceeded_acessorios = false;
                 exceeded_interfaces = false;
+                exceeded_loop = false;
+                exceeded_en54 = false;
 
                 full_ioaux = false;
                 full_channels = false;
@@ -116,15 +120,6 @@ namespace Loop_Calculator
         }
         #endregion
 
-        #region aux_inits
-        enum state_t
-        {
-            EXCEEDED_REPEATER,
-            EXCEEDED_DISPOSITIVOS,
-            EXCEEDED_INTERFACE
-        }
-        #endregion
-
         private void actualizargrupolaco(int l)
         {
             // Totals are rebuilt from scratch each call; an out-of-range loop index leaves them at
@@ -147,11 +142,11 @@ namespace Loop_Calculator
                 for (int linha = 0; linha < lacosBindingSource.Count; linha++)
                 {
                     string grupo = Convert.ToString(grelha[3, linha].Value);
-                    // device_group[1] is not totalled; the four boxes map to groups 0, 2, 3 and 4.
-                    if (grupo == device_group[0]) subgrupo[0] += Convert.ToInt16(grelha[2, linha].Value);
-                    if (grupo == device_group[2]) subgrupo[1] += Convert.ToInt16(grelha[2, linha].Value);
-                    if (grupo == device_group[3]) subgrupo[2] += Convert.ToInt16(grelha[2, linha].Value);
-                    if (grupo == device_group[4]) subgrupo[3] += Convert.ToInt16(grelha[2, linha].Value);
+                    // The group is stored in the current language, texts 93 to 96, one box each.
+                    if (grupo == textos(93, lang)) subgrupo[0] += Convert.ToInt16(grelha[2, linha].Value);
+                    if (grupo == textos(94, lang)) subgrupo[1] += Convert.ToInt16(grelha[2, linha].Value);
+                    if (grupo == textos(95, lang)) subgrupo[2] += Convert.ToInt16(grelha[2, linha].Value);
+                    if (grupo == textos(96, lang)) subgrupo[3] += Convert.ToInt16(grelha[2, linha].Value);
                 }
             }
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Loop_Calculator.LoopDataSetTableAdapters;
 using Loop_Calculator.Properties;
-using Loop_Calculator.SystemsDataSetTableAdapters;
 
 namespace Loop_Calculator
 {
@@ -65,11 +64,12 @@ namespace Loop_Calculator
                                 // is not a whole number and on values outside -32768 to 32767.
                                 distotalloop[0] = distotalloop[0]+Convert.ToInt16(laco1dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco1dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco1dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco1dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco1dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))                                    
                                 {
                                     // A row counts as a sounder when its column 3 category starts
-                                    // with 'Sirenes'. It also counts when its name contains
+                                    // with text 95, the sounder group in the current language.
+                                    // It also counts when its name contains
                                     // 'LSC-ISO' or 'MAM YELLOW', whatever its category. The
                                     // VULCAN/VALKYRIE split below only sees rows that passed this
                                     // test, so those names filed under another category reach
@@ -162,7 +162,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[1] = distotalloop[1] + Convert.ToInt16(laco2dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco2dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco2dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco2dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco2dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     // A VALKYRIE or VULCAN sounder whose name contains VOX adds
@@ -237,7 +237,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[2] = distotalloop[2] + Convert.ToInt16(laco3dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco3dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco3dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco3dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco3dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[2] = sirloop[2] + Convert.ToInt16(laco3dataGridView[2, w].Value);
@@ -309,7 +309,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[3] = distotalloop[3] + Convert.ToInt16(laco4dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco4dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco4dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco4dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco4dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[3] = sirloop[3] + Convert.ToInt16(laco4dataGridView[2, w].Value);
@@ -380,7 +380,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[4] = distotalloop[4] + Convert.ToInt16(laco5dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco5dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco5dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco5dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco5dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[4] = sirloop[4] + Convert.ToInt16(laco5dataGridView[2, w].Value);
@@ -452,7 +452,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[5] = distotalloop[5] + Convert.ToInt16(laco6dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco6dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco6dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco6dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco6dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[5] = sirloop[5] + Convert.ToInt16(laco6dataGridView[2, w].Value);
@@ -521,7 +521,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[6] = distotalloop[6] + Convert.ToInt16(laco7dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco7dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco7dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco7dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco7dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[6] = sirloop[6] + Convert.ToInt16(laco7dataGridView[2, w].Value);
@@ -589,7 +589,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[7] = distotalloop[7] + Convert.ToInt16(laco8dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco8dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco8dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco8dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco8dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[7] = sirloop[7] + Convert.ToInt16(laco8dataGridView[2, w].Value);
@@ -660,7 +660,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[8] = distotalloop[8] + Convert.ToInt16(laco9dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco9dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco9dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco9dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco9dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[8] = sirloop[8] + Convert.ToInt16(laco9dataGridView[2, w].Value);
@@ -729,7 +729,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[9] = distotalloop[9] + Convert.ToInt16(laco10dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco10dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco10dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco10dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco10dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[9] = sirloop[9] + Convert.ToInt16(laco10dataGridView[2, w].Value);
@@ -797,7 +797,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[10] = distotalloop[10] + Convert.ToInt16(laco11dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco11dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco11dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco11dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco11dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[10] = sirloop[10] + Convert.ToInt16(laco11dataGridView[2, w].Value);
@@ -865,7 +865,7 @@ namespace Loop_Calculator
                             {
                                 distotalloop[11] = distotalloop[11] + Convert.ToInt16(laco12dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco12dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco12dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco12dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco12dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     sirloop[11] = sirloop[11] + Convert.ToInt16(laco12dataGridView[2, w].Value);
@@ -937,11 +937,11 @@ namespace Loop_Calculator
                             {
                                 distotalloop[12] = distotalloop[12] + Convert.ToInt16(laco13dataGridView[2, w].Value); 
                                 //-----------------------contagem sirenes---------------------
-                                if ((laco13dataGridView[3, w].Value.ToString().StartsWith("Sirenes")) ||
+                                if ((laco13dataGridView[3, w].Value.ToString().StartsWith(textos(95, lang))) ||
                                     (laco13dataGridView[4, w].Value.ToString().Contains("LSC-ISO")) || (laco13dataGridView[4, w].Value.ToString().Contains("MAM YELLOW")))
                                 {
                                     // A MAM YELLOW row adds here even when its column 3 category
-                                    // does not start with 'Sirenes'. For example, 2 of them add 2
+                                    // is not the sounder group. For example, 2 of them add 2
                                     // to sirloop[12] and 2 to distotalloop[12].
                                     sirloop[12] = sirloop[12] + Convert.ToInt16(laco13dataGridView[2, w].Value);
                                     //--------------vulcan e valkiria----------

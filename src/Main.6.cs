@@ -30,7 +30,6 @@ namespace Loop_Calculator
         private float quisinterface;
         //----------------------------------------------------------------------------
         private string backup;
-        private int lang;
         private int mensage;
         private string titulo;
         private SaveFileDialog saveFileDialog1;
@@ -79,32 +78,11 @@ namespace Loop_Calculator
         private System.Windows.Forms.ErrorProvider errorProvider2;
         private System.Windows.Forms.Label lblcomp;
         //Variáveis para os limites da central
-        private bool[] cond;            //controlo dos limites
-        private int[] vulcan;
-        private int[] vulcanb;
-        private int[] isolador2;
-        private int[] sirloop;
-        private int[] disendloop;
-        private int[] distotalloop;
-        private float[] length;
-        private float[] alarmloop;
-        private float[] secao;
-        private float[] tensao;
-        private float[] resoma;
-        private float[] baterias;
-        private float resistividade;
-        private float rescon;
-        private limites_t system_vars;
-        private bool altera;        //variavel para decidir se existem alterações por gravar
-        private bool workspace;
-        private int central;
-        private bool panelmain;                                         //Painel principal seleccionado
         private System.Windows.Forms.ToolStripMenuItem editPriceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem budgetToolStripMenuItem;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.RadioButton rdButtom2;
         private System.Windows.Forms.RadioButton rdButtom1;
-        private int siscol0linha;
 
         #region colocarimagem
         //FUNÇÕES
@@ -350,6 +328,79 @@ namespace Loop_Calculator
             }
         }
         #endregion
+        #region calcularcorrentelaco
+        /// <summary>
+        /// Sums the quiescent and alarm currents of loop l from its devices (the Lacos rows hold
+        /// unit currents), checks them against the loop limits, keeps them in the loop's Laco row
+        /// and refreshes the loop results, the cable length and, in a project, the battery.
+        /// </summary>
+        private void calcularcorrentelaco(int l)
+        {
+            quisloop[l] = alarmloop[l] = 0;
+            foreach (System.Data.DataRow r in loopDataSet.Lacos.Rows)
+            {
+                if (System.Convert.ToInt32(r[0]) == siscol0linha && System.Convert.ToInt16(r[1]) == (l + 1))
+                {
+                    quisloop[l] += System.Convert.ToInt16(r[2]) * System.Convert.ToSingle(r[5]);
+                    alarmloop[l] += System.Convert.ToInt16(r[2]) * System.Convert.ToSingle(r[6]);
+                }
+            }
+            cond[0] = quisloop[l] > loop_iquis_max;
+            cond[1] = alarmloop[l] > loop_ialarm_max;
+            foreach (System.Data.DataRow q in loopDataSet.Laco.Rows)
+            {
+                if (System.Convert.ToInt32(q[0]) == siscol0linha && System.Convert.ToInt16(q[1]) == (l + 1))
+                {
+                    q[8] = quisloop[l];
+                    q[9] = alarmloop[l];
+                }
+            }
+            actualizargrupolaco(l);
+            calculartensaolaco(l);
+            if (workspace && sistemaBindingSource.Count > 0)
+                calcularbateria();
+        }
+
+        /// <summary>
+        /// The section of a loop shown on the loop tab is kept in its Laco row and its cable length
+        /// worked out again; refilling the list elsewhere changes nothing.
+        /// </summary>
+        private void cmbseccao_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabulador.SelectedTab != tabPage3 || tabLacos.SelectedIndex < 0 || cmbseccao.SelectedIndex < 0 || lacosBindingSource.Count == 0)
+                return;
+            foreach (System.Data.DataRow q in loopDataSet.Laco.Rows)
+            {
+                if (System.Convert.ToInt32(q[0]) == siscol0linha && System.Convert.ToInt16(q[1]) == (tabLacos.SelectedIndex + 1)
+                    && System.Convert.ToSingle(q[2]) != System.Convert.ToSingle(cmbseccao.SelectedItem))
+                {
+                    q[2] = cmbseccao.SelectedItem;
+                    altera = true;
+                }
+            }
+            calculartensaolaco(tabLacos.SelectedIndex);
+        }
+
+        private void rdButtom1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!rdButtom1.Checked)
+                return;
+            cmbseccao.Items.Clear();
+            cmbseccao.Items.AddRange(new object[] { "0,5", "0,8", "1", "1,5", "2,5" });
+            seccao = 79;
+            cmbseccao.SelectedIndex = 4;
+        }
+
+        private void rdButtom2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!rdButtom2.Checked)
+                return;
+            cmbseccao.Items.Clear();
+            cmbseccao.Items.AddRange(new object[] { "18", "17", "16", "15", "14", "13" });
+            seccao = 80;
+            cmbseccao.SelectedIndex = 5;
+        }
+        #endregion
         #region calcularbateria
         /// <summary>
         /// Totals the standby and alarm currents for the whole system and picks the smallest listed
@@ -408,8 +459,6 @@ namespace Loop_Calculator
                         alarmloopt += System.Convert.ToSingle(linha2[9]);
                     }
                 }
-                // The sounder and accessory sums sit inside the loop over Sistema rows, so they
-                // are added once for each panel row.
                 foreach (System.Data.DataRow linha in loopDataSet.Sistema.Rows)
                 {
                     foreach (System.Data.DataRow linha3 in loopDataSet.SistemaInterface.Rows)
@@ -426,16 +475,18 @@ namespace Loop_Calculator
                             quisinterep += (System.Convert.ToSingle(linha3[3]) * System.Convert.ToSingle(linha3[1]));
                         }
                     }
-                    for (int o = 0; o < sirenesBindingSource.Count; o++)
-                    {
-                        quissounderparc += System.Convert.ToSingle(sirenesDataGridView[3, o].Value);
-                        alarmsounderparc += System.Convert.ToSingle(sirenesDataGridView[4, o].Value);
-                    }
-                    foreach (System.Data.DataRow linha4 in loopDataSet.Acessorios.Rows)
-                    {
-                        iquismpx += System.Convert.ToSingle(linha4[3]) * System.Convert.ToSingle(linha4[1]);
-                        ialarmmpx += System.Convert.ToSingle(linha4[4]) * System.Convert.ToSingle(linha4[1]);
-                    }
+                }
+                // The sounder and accessory sums are taken once, outside the loop over Sistema
+                // rows.
+                for (int o = 0; o < sirenesBindingSource.Count; o++)
+                {
+                    quissounderparc += System.Convert.ToSingle(sirenesDataGridView[3, o].Value);
+                    alarmsounderparc += System.Convert.ToSingle(sirenesDataGridView[4, o].Value);
+                }
+                foreach (System.Data.DataRow linha4 in loopDataSet.Acessorios.Rows)
+                {
+                    iquismpx += System.Convert.ToSingle(linha4[3]) * System.Convert.ToSingle(linha4[1]);
+                    ialarmmpx += System.Convert.ToSingle(linha4[4]) * System.Convert.ToSingle(linha4[1]);
                 }
                 quisinterface = quisintermain + quisinterep;
                 quistotal += System.Convert.ToSingle(Math.Round((quisloopt + quistotalparc + quisinterface + quissounderparc + panelauxparc + iquismpx), 2));
@@ -579,6 +630,7 @@ namespace Loop_Calculator
                         // The values are cleared and the tables emptied before ler() loads the
                         // file, so old rows are not mixed with the new ones.
                         rdbjuno.Hide();
+                        rdbjunior.Hide();
                         iniciarvaloreszero();
                         limpartabelas();
                         ler();
@@ -606,6 +658,9 @@ namespace Loop_Calculator
                     saveFileDialog1.FileName = openFileDialog1.FileName = "";
                     manage_buttons(state_t.PROJECT_TAB);
                     rdbjuno.Show();
+                    rdbjunior.Show();
+                    // Clearing the project fields above is not an edit.
+                    altera = false;
                     break;
                 case state_t.HOME:
                     iniciarvaloreszero();
@@ -625,6 +680,7 @@ namespace Loop_Calculator
                     saveFileDialog1.FileName = openFileDialog1.FileName = "";
                     altera = false;
                     rdbjuno.Show();
+                    rdbjunior.Show();
                     break;
             }
         }

@@ -938,7 +938,7 @@ namespace Loop_Calculator
         private void editPriceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // currency is compared with moeda whether or not the dialog returned OK. A change is
-            // then written to the Lang table through its adapter.
+            // kept in the Lang table and written through its adapter.
             Price a = new Price(lang, moeda);
             if (a.ShowDialog() == DialogResult.OK)
             {
@@ -947,6 +947,7 @@ namespace Loop_Calculator
             if (currency != moeda)
             {
                 moeda = currency;
+                loopDataSet.Lang.Rows[0][1] = moeda;
                 this.Validate();
                 this.langBindingSource.EndEdit();
                 this.langTableAdapter.Update(this.loopDataSet.Lang);

@@ -40,55 +40,12 @@ namespace Loop_Calculator
         float resistividade = Convert.ToSingle(0.0172), rescon = Convert.ToSingle(0.01);
         float detconvquis = 0, detconvalarm = 0;
 
-        /// <summary>
-        /// Capacity budget for the panel, repeater, interface and loop. Each max_ field is paired
-        /// with a _used field in the same unit, so a limit is exceeded when the used value passes
-        /// the max.
-        /// </summary>
-        struct limites_t
-        {
-            public byte max_devices;
-
-            public float max_quiescent_load_panel;
-            public float max_alarm_load_panel;
-            public float quiescent_load_used;
-            public float alarm_load_used;
-
-            public float max_quiescent_repeater;
-            public float max_alarm_repeater;
-            public float quiescent_repeater_used;
-            public float alarm_repeater_used;
-
-            public float max_quiescent_interface;
-            public float max_alarm_interface;
-            public float quiescent_interface_used;
-            public float alarm_interface_used;
-
-            public float max_quiescent_loop;
-            public float max_alarm_loop;
-            public float quiescent_loop_used;
-            public float alarm_loop_used;
-        }
-
-
         struct val
         {
             public short id;
             public double min;
             public double max;
             public string unit;
-        };
-
-        /// <summary>
-        /// The values are compared against tabulador.SelectedIndex, so their order must follow the
-        /// order of the tab pages.
-        /// </summary>
-        enum state_t
-        {
-            PROJECT_TAB = 0,
-            SYSTEM_TAB,
-            LOOP_TAB,
-            REPEATER_LOOP_TAB
         };
 
         /// <summary>
@@ -100,19 +57,6 @@ namespace Loop_Calculator
         {
             main_panel = 1,
             interface_
-        };
-
-        /// <summary>
-        /// NONE has to stay last so that DETECTOR to MODULE keep the values 0 to 3.
-        /// </summary>
-        enum botao_t
-        {
-            DETECTOR = 0,
-            CALL_POINT,
-            EXTERNAL_SOUNDER,
-            MODULE,
-
-            NONE
         };
 
         limites_t system_vars = new limites_t();
@@ -142,6 +86,9 @@ namespace Loop_Calculator
 
         int tabela = 0;
         string teste = "";
+        /// <summary>
+        /// Each row holds one message, and each column holds that message in one language.
+        /// </summary>
         System.Data.DataTable dt = new System.Data.DataTable();
 
         System.ComponentModel.IContainer components = null;
@@ -151,6 +98,19 @@ namespace Loop_Calculator
         bool combo2 = false, tablaco = false;
         int numlacostotal = 0;
         System.Data.DataTable lacoscopy = new System.Data.DataTable(), lacocopy = new System.Data.DataTable();
+        StreamWriter SW;
+        StreamReader SR;
+        string caminho = "", moeda = "", currency = "", grupo = "", mainpanel = "", mainterface = "", painel = "";
+        string filt, filtro, interint, qart, documentContents, stringToPrint;
+        bool orca = false, altera1 = false;
+        /// <summary>
+        /// seccao is the text row of the cable section caption: 79 for mm², 80 for AWG.
+        /// </summary>
+        int conta = 0, linha = 0, seccao = 79, btnlocal = 0, lstlocal = 0, qtotal = 0;
+        /// <summary>
+        /// Loop current limits in mA; calcularcorrentelaco sets cond[0] and cond[1] against them.
+        /// </summary>
+        const float loop_iquis_max = 250, loop_ialarm_max = 500;
 
         public Main(string[] args)
         {
@@ -195,6 +155,7 @@ namespace Loop_Calculator
             // budget flag. An empty Lang table throws here.
             lang = Convert.ToInt16(loopDataSet.Lang.Rows[0].ItemArray[0]);
             moeda = loopDataSet.Lang.Rows[0].ItemArray[1].ToString();
+            currency = moeda;
             orca = Convert.ToBoolean(loopDataSet.Lang.Rows[0].ItemArray[2]);
             if (orca) budgetToolStripMenuItem.Checked = true;
 
@@ -313,7 +274,8 @@ namespace Loop_Calculator
                     Application.ExitThread();
                 }
 
-                caminho = Application.StartupPath + "\\Config";
+                // Path.Combine keeps the picture path valid for GDI+ where "\\" is no separator.
+                caminho = Path.Combine(Application.StartupPath, "Config");
                 // The first .ico, .txt and .jpg in Config supply the window icon, the title and
                 // the start picture. If any of these files is missing, files[0] throws and the
                 // outer catch shows message 29.
@@ -593,6 +555,61 @@ namespace Loop_Calculator
                     lstequipment.Hide();
                     paneldevices.Hide();
                     break;
+            }
+        }
+
+        /// <summary>
+        /// Each tab of a project shows its own buttons: on the system tab the panel button (and,
+        /// once the main panel is in, the other equipment buttons) with its list; on the loop tab
+        /// the loop device buttons and the loops of the selected system.
+        /// </summary>
+        private void tabulador_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!workspace)
+                return;
+
+            if (tabulador.SelectedIndex == (int)state_t.PROJECT_TAB)
+                manage_buttons(state_t.PROJECT_TAB);
+            else if (tabulador.SelectedIndex == (int)state_t.SYSTEM_TAB)
+            {
+                manage_buttons(state_t.SYSTEM_TAB);
+                btnpainel.Enabled = true;
+                btnrepeater.Enabled = btninterface.Enabled = btnsirene.Enabled = btnacessories.Enabled = panelmain;
+                if (panelmain) btnrepeater_Click(sender, e); else btnpainel_Click(sender, e);
+            }
+            else if (tabulador.SelectedIndex == (int)state_t.LOOP_TAB)
+            {
+                enable_loop_buttons();
+                manage_buttons(state_t.LOOP_TAB);
+                if (botao < 6) btndetector_Click(sender, e);
+                if (sistemaDataGridView.CurrentRow != null)
+                    sistemaDataGridView1_CellClick(sender, new DataGridViewCellEventArgs(3, sistemaDataGridView.CurrentRow.Index));
+            }
+        }
+
+        /// <summary>
+        /// A grid whose list gets rows while it has no current cell makes its first row current,
+        /// as the code expects CurrentRow after an insert; Mono's DataGridView leaves it empty.
+        /// </summary>
+        private void grelhas_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            DataGridView[] grelhas = { sistemaDataGridView, sistemaDataGridView1, sistemaInterfaceDataGridView, sirenesDataGridView, acessoriosDataGridView,
+                laco1dataGridView, laco2dataGridView, laco3dataGridView, laco4dataGridView, laco5dataGridView, laco6dataGridView, laco7dataGridView,
+                laco8dataGridView, laco9dataGridView, laco10dataGridView, laco11dataGridView, laco12dataGridView, laco13dataGridView };
+
+            foreach (DataGridView grelha in grelhas)
+            {
+                if (grelha.DataSource == sender && grelha.CurrentCell == null && grelha.Rows.Count > 0)
+                {
+                    foreach (DataGridViewColumn coluna in grelha.Columns)
+                    {
+                        if (coluna.Visible)
+                        {
+                            grelha.CurrentCell = grelha[coluna.Index, 0];
+                            break;
+                        }
+                    }
+                }
             }
         }
 
@@ -981,10 +998,29 @@ namespace Loop_Calculator
 
                 if (a)
                 {
-                    dataDateTimePicker.Text = DateTime.Today.ToString();
+                    dataDateTimePicker.Value = DateTime.Today;
                     this.refTextBox.Text = this.nomeTextBox.Text = this.localTextBox.Text = this.autorTextBox.Text = this.instTextBox.Text = this.obsTextBox.Text = "";
                 }
             }
+        }
+
+        /// <summary>
+        /// Choosing the panel family of a new project: Junior is central 1 and Juno central 2, as
+        /// ler() maps them. Its catalogue is loaded and the System tab comes in.
+        /// </summary>
+        private void rdbcentral_Click(object sender, EventArgs e)
+        {
+            central = rdbjuno.Checked ? (int)central_t.interface_ : (int)central_t.main_panel;
+            iniciarsistema(false);
+            tabulador.TabPages.Add(tabPage2);
+            fileToolStripMenuItem1_Click(sender, e);
+            rdbjunior.Hide();
+            rdbjuno.Hide();
+        }
+
+        private void dadosprojecto_TextChanged(object sender, EventArgs e)
+        {
+            altera = true;
         }
     }
 }

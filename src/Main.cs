@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Loop_Calculator
 {
@@ -33,7 +35,7 @@ namespace Loop_Calculator
             refTextBox.Focus();
 
             fileToolStripMenuItem1_Click(sender, e);
-            dataDateTimePicker.Text = DateTime.Today.ToString();
+            dataDateTimePicker.Value = DateTime.Today;
             refTextBox.Text = nomeTextBox.Text = localTextBox.Text = autorTextBox.Text = instTextBox.Text = obsTextBox.Text = "";
             // The freshly cleared fields count as unchanged, so going back home right away does
             // not prompt to save.
@@ -130,7 +132,7 @@ namespace Loop_Calculator
             {                
                 iniciarvaloreszero();
                 limpartabelas();
-                btnmenu.Visible = btnsystem.Visible = tabulador.Visible = pnlbotoes.Visible = false;
+                btnmenu.Visible = tabulador.Visible = pnlbotoes.Visible = false;
                 btnpainel.Enabled = btnrepeater.Enabled = btninterface.Enabled = btnsirene.Enabled = btnacessories.Enabled = false;
                 btndetector.Enabled = btncallpoint.Enabled = btnsounder.Enabled = btnmodule.Enabled = false;
                 pnlstart.Visible = true;                
@@ -572,6 +574,78 @@ namespace Loop_Calculator
             btnmodule.Location = new Point(0, 60);
             lstequipment.Location = new Point(2, 80);
             lstequipment.Size = new Size(158, lstlocal);
+        }
+
+        private void colocarpainel()
+        {
+            colocarequipamento(btnpainel, from DataRow row in loopDataSet.Painel.Rows select row[1].ToString());
+        }
+
+        private void colocarrepetidor()
+        {
+            colocarequipamento(btnrepeater, from DataRow row in loopDataSet.Painel.Rows select row[1].ToString());
+        }
+
+        private void colocarinterface()
+        {
+            colocarequipamento(btninterface, from DataRow row in loopDataSet.Interface.Rows select row[1].ToString());
+        }
+
+        private void colocarsirene()
+        {
+            colocarequipamento(btnsirene, from DataRow row in loopDataSet.SirenesConv.Rows select row[2].ToString());
+        }
+
+        /// <summary>
+        /// Panel accessories are the Dispositivos rows connected to the panel, device_connetion[0].
+        /// </summary>
+        private void colocaracessorios()
+        {
+            colocarequipamento(btnacessories, from DataRow row in loopDataSet.Dispositivos.Rows
+                                              where row[10].ToString() == device_connetion[0]
+                                              select row[2].ToString());
+        }
+
+        /// <summary>
+        /// Lists the names for the project equipment button botaolista, with the same list sizes
+        /// as the loop device buttons: the five buttons sit 20 px apart, the list opens right below
+        /// botaolista and the buttons after it move down by the list height.
+        /// </summary>
+        private void colocarequipamento(Button botaolista, IEnumerable<string> nomes)
+        {
+            lstequipment.Items.Clear();
+            lstequipment.Items.AddRange(nomes.ToArray());
+            if (lstequipment.Items.Count > 0)
+            {
+                lstequipment.SelectedIndex = 0;
+                btnlocal = lstequipment.Items.Count;
+                lstlocal = 18 * btnlocal;
+                lstequipment.ScrollAlwaysVisible = false;
+
+                if (lstlocal > 198)
+                {
+                    lstlocal = 198;
+                    lstequipment.ScrollAlwaysVisible = true;
+                }
+            }
+            else
+            {
+                lstlocal = 0;
+                lstequipment.ScrollAlwaysVisible = false;
+            }
+
+            int y = 0;
+            foreach (Button b in new Button[] { btnpainel, btnrepeater, btninterface, btnsirene, btnacessories })
+            {
+                b.Location = new Point(0, y);
+                y += 20;
+                if (b == botaolista)
+                {
+                    lstequipment.Location = new Point(2, y);
+                    lstequipment.Size = new Size(158, lstlocal);
+                    y += lstlocal;
+                }
+            }
         }
 
         private void disable_loop_buttons()
