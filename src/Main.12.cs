@@ -710,10 +710,12 @@ namespace Loop_Calculator
                             }
                             else if (((row[16].ToString() != "PANEL") && (Convert.ToSingle(sys_row[7]) != 0f))) sys_row[7] = 0;
                             // The value is then copied into column 7 of every row whose panel
-                            // passes check_for_psu, so all those rows share one value.
+                            // passes check_for_psu, so all those rows share one value. Only a
+                            // value that differs is written: Mono's grid raises CellValueChanged
+                            // again for an equal value, and this handler would never end.
                             for (int num = 0; num < this.sistemaBindingSource.Count; num++)
                             {
-                                if ((this.check_for_psu(this.sistemaDataGridView[3, num].Value.ToString())))
+                                if ((this.check_for_psu(this.sistemaDataGridView[3, num].Value.ToString())) && Convert.ToSingle(this.sistemaDataGridView[7, num].Value) != Convert.ToSingle(sys_row[7]))
                                 {
                                     this.sistemaDataGridView[7, num].Value = Convert.ToSingle(sys_row[7]);
                                 }
@@ -731,7 +733,7 @@ namespace Loop_Calculator
                                 if (( sys_row[8].ToString() == "")) { sys_row[8] = 30;} else if ((Convert.ToSingle(sys_row[8]) > 60f)) { sys_row[8] = 60; }
                             } else if ((row[16].ToString() != "PANEL" && Convert.ToSingle(sys_row[8]) != 0f)) sys_row[8] = 0;
                             for ( int num = 0; num < this.sistemaBindingSource.Count; num++) {
-                                if ((this.check_for_psu(this.sistemaDataGridView[3, num].Value.ToString()))) {
+                                if ((this.check_for_psu(this.sistemaDataGridView[3, num].Value.ToString())) && Convert.ToSingle(this.sistemaDataGridView[8, num].Value) != Convert.ToSingle(sys_row[8])) {
                                     this.sistemaDataGridView[8, num].Value = Convert.ToSingle(sys_row[8]);
                                 }
                             }
