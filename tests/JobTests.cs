@@ -230,5 +230,213 @@ namespace Loop_Calculator.Tests
                 Assert.Equal("0", Box(a, "txttotins"));
             }
         }
+
+        [Fact]
+        public void A_saved_project_opens_again_from_the_menu_and_the_command_line()
+        {
+            string file = Path.Combine(App.Dir, "saved.lcl");
+            string[] sistema, lacos, laco;
+            using (App a = LoopTab())
+            {
+                a.Add("GFE-AD-OPT", 2);
+                a.Get<ComboBox>("cmbseccao").SelectedItem = "1,5";
+                a.Get<TextBox>("refTextBox").Text = "REF-9";
+                a.Get<TextBox>("obsTextBox").Text = "first\r\nsecond";
+                a.Get<SaveFileDialog>("saveFileDialog1").FileName = file;
+                a.Click("saveToolStripMenuItem1");
+                Assert.False(a.Get<bool>("altera"));
+                Assert.Equal("saved: Loop Calculator", a.Form.Text);
+                sistema = Rows(a, "Sistema").Select(r => string.Join(";", r.ItemArray)).ToArray();
+                lacos = Rows(a, "Lacos").Select(r => string.Join(";", r.ItemArray.Take(7))).ToArray();
+                laco = Rows(a, "Laco").Select(r => string.Join(";", r.ItemArray)).ToArray();
+            }
+            Action<App> same = b =>
+            {
+                Assert.Equal(sistema, Rows(b, "Sistema").Select(r => string.Join(";", r.ItemArray)));
+                Assert.Equal(lacos, Rows(b, "Lacos").Select(r => string.Join(";", r.ItemArray.Take(7))));
+                Assert.Equal(laco, Rows(b, "Laco").Select(r => string.Join(";", r.ItemArray)));
+                Assert.Equal("REF-9", Box(b, "refTextBox"));
+                Assert.Equal(new[] { "first", "second" }, b.Get<TextBox>("obsTextBox").Lines);
+                Assert.Equal(1, b.Get<int>("central"));
+                Assert.Equal(3, b.Get<TabControl>("tabulador").TabCount);
+                Assert.False(b.Get<bool>("altera"));
+            };
+            using (App b = new App(new[] { file }))
+                same(b);
+            using (App c = new App())
+            {
+                c.Click("btnsystem");
+                c.Reply((Action<Form>)(f =>
+                {
+                    f.Controls.OfType<ComboBox>().First(x => x.GetType() == typeof(ComboBox) && x.Text == "").Text = file;
+                    f.AcceptButton.PerformClick();
+                }));
+                c.Click("openToolStripMenuItem1");
+                same(c);
+            }
+        }
+
+        [Fact]
+        public void The_report_describes_the_project_and_adds_the_budget_when_it_is_on()
+        {
+            string doc = Path.Combine(App.Dir, "Report.doc");
+            using (App a = LoopTab())
+            {
+                a.Add("GFE-AD-OPT", 2);
+                a.Get<TextBox>("refTextBox").Text = "REF-9";
+                a.Reply(DialogResult.Cancel);
+                a.Click("printPreviewToolStripMenuItem1");
+                string report = File.ReadAllText(doc);
+                Assert.Contains("LOOP CALCULATION REPORT", report);
+                Assert.Contains("Reference           REF-9", report);
+                Assert.Contains("Battery capacity (Ah):             3,33", report);
+                Assert.Contains("2              Detectors           GFE-AD-OPT", report);
+                Assert.DoesNotContain("Budget", report);
+                Assert.Single(a.Boxes);
+
+                a.Click("budgetToolStripMenuItem");
+                a.Reply(DialogResult.Cancel);
+                a.Click("printPreviewToolStripMenuItem1");
+                report = File.ReadAllText(doc);
+                Assert.Contains("* Budget *", report);
+                Assert.Contains("JR-2L PANEL               1 X   890,00         890,00", report);
+                Assert.Contains("GFE-AD-OPT                2 X    28,50          57,00", report);
+                Assert.Contains("GFE-DETECTOR BASE         2 X     6,50          13,00", report);
+                Assert.Contains("Grand total          960,00   EUR", report);
+            }
+        }
+
+        [Fact]
+        public void An_edited_price_and_currency_are_in_the_next_budget_and_after_a_restart()
+        {
+            using (App a = new App().Project())
+            {
+                a.Add("JR-2L PANEL");
+                a.Reply((Action<Form>)(f =>
+                {
+                    ((DataGridView)f.Controls.Find("painelDataGridView", true)[0])[1, 0].Value = 1000m;
+                    f.Controls.Find("txtmoeda", true)[0].Text = "USD";
+                    ((Button)f.Controls.Find("btnok", true)[0]).PerformClick();
+                }));
+                a.Click("editPriceToolStripMenuItem");
+                Assert.Equal("Edit prices|", a.Boxes.Single());
+                Assert.Equal("USD", a.Get<string>("currency"));
+                a.Click("budgetToolStripMenuItem");
+                a.Reply(DialogResult.Cancel);
+                a.Click("printPreviewToolStripMenuItem1");
+                Assert.Contains("Grand total         1000,00   USD", File.ReadAllText(Path.Combine(App.Dir, "Report.doc")));
+            }
+            using (App b = new App(keepData: true))
+            {
+                Assert.Equal("USD", b.Get<string>("currency"));
+                b.Reply((Action<Form>)(f =>
+                {
+                    b.Boxes.Add(((DataGridView)f.Controls.Find("painelDataGridView", true)[0])[1, 0].FormattedValue.ToString());
+                    f.Close();
+                }));
+                b.Project();
+                b.Click("editPriceToolStripMenuItem");
+                Assert.Equal("1000", b.Boxes.Last());
+            }
+        }
+
+        [Fact]
+        public void A_language_change_is_kept_after_a_restart()
+        {
+            using (App a = new App())
+            {
+                a.Click("italianoToolStripMenuItem");
+                Assert.Equal("Rivelatori", Rows(a, "Dispositivos")[0][1]);
+                a.Click("portugueseToolStripMenuItem1");
+                Assert.Equal("Cálculo de sistema", Box(a, "btnsystem"));
+                Assert.Equal("Detectores", Rows(a, "Dispositivos")[0][1]);
+                Assert.True(a.Get<ToolStripMenuItem>("portugueseToolStripMenuItem1").Checked);
+                Assert.False(a.Get<ToolStripMenuItem>("italianoToolStripMenuItem").Checked);
+            }
+            using (App b = new App(keepData: true))
+            {
+                Assert.Equal(0, b.Get<int>("lang"));
+                Assert.Equal("Cálculo de sistema", Box(b, "btnsystem"));
+                Assert.True(b.Get<ToolStripMenuItem>("portugueseToolStripMenuItem1").Checked);
+            }
+        }
+
+        [Fact]
+        public void The_loop_only_calculation_works_without_a_project()
+        {
+            using (App a = new App())
+            {
+                a.Click("btnlacos");
+                Assert.Equal(1, a.Get<TabControl>("tabulador").TabCount);
+                Assert.Equal(13, a.Get<TabControl>("tabLacos").TabCount);
+                Assert.Contains("ZEOS-OPT", Items(a));
+                a.Get<TabControl>("tabLacos").SelectedIndex = 4;
+                App.Pump();
+                a.Add("ZEOS-OPT", 2);
+                Assert.Equal((short)5, Rows(a, "Lacos").Single()[1]);
+                Assert.Equal(new[] { "2", "2", "123", "0,4", "8" }, new[] { "txttotins", "txtdisloop", "txtmissloop", "txtquisloop", "txtalarmloop" }.Select(n => Box(a, n)));
+
+                a.Click("btnmenu");
+                Assert.True(a.Get<Panel>("pnlstart").Visible);
+                Assert.True(a.Get<Button>("btnsystem").Visible);
+                Assert.Empty(Rows(a, "Lacos"));
+                Assert.Empty(a.Boxes);
+            }
+        }
+
+        [Fact]
+        public void Unsaved_changes_are_asked_about_on_New_Home_and_Exit()
+        {
+            using (App a = new App().Project())
+            {
+                string question = a.Text(142) + "|" + a.Text(143);
+                a.Get<TextBox>("refTextBox").Text = "X";
+                a.Reply(DialogResult.Cancel);
+                a.Click("newToolStripMenuItem1");
+                Assert.Equal(new[] { question }, a.Boxes);
+                Assert.Equal(2, a.Get<TabControl>("tabulador").TabCount);
+
+                a.Get<TextBox>("refTextBox").Text = "Y";
+                a.Reply(DialogResult.Yes, DialogResult.OK);
+                a.Click("exitToolStripMenuItem1");
+                Assert.Equal(new[] { question, question, a.Text(142) + "|" + a.Text(145) }, a.Boxes);
+                Assert.True(a.Form.Visible);
+
+                a.Reply(DialogResult.No);
+                a.Click("btnmenu");
+                Assert.Equal(4, a.Boxes.Count);
+                Assert.True(a.Get<Panel>("pnlstart").Visible);
+                Assert.False(a.Get<bool>("workspace"));
+            }
+        }
+
+        [Fact]
+        public void The_cable_calculator_and_the_about_box_show_their_results()
+        {
+            using (App a = LoopTab())
+            {
+                string result = null;
+                a.Reply((Action<Form>)(f =>
+                {
+                    f.Controls.Find("cmbseccao", true)[0].Text = "1,5";
+                    ((NumericUpDown)f.Controls.Find("numcomprimento", true)[0]).Value = 1000;
+                    result = f.Controls.Find("lblres", true)[0].Text;
+                    f.Close();
+                }));
+                LinkLabel link = a.Get<LinkLabel>("linkLabel1");
+                a.Raise("linkLabel1", "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                Assert.Equal("Cable calculator|", a.Boxes.Single());
+                Assert.Equal("11,47", result);
+
+                a.Reply((Action<Form>)(f =>
+                {
+                    result = f.Controls.Find("labelProductName", true)[0].Text + " " + f.Controls.Find("labelVersion", true)[0].Text;
+                    f.Close();
+                }));
+                a.Click("aboutToolStripMenuItem1");
+                Assert.Equal("About|", a.Boxes[1]);
+                Assert.Equal("Loop Calculator Version " + typeof(Main).Assembly.GetName().Version, result);
+            }
+        }
     }
 }

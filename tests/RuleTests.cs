@@ -1,0 +1,142 @@
+extern alias app;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Loop_Calculator.LoopDataSetTableAdapters;
+using Xunit;
+
+namespace Loop_Calculator.Tests
+{
+    /// <summary>The rules the jobs rest on.</summary>
+    public class RuleTests
+    {
+        [Fact]
+        public void The_Jet_stand_in_reads_a_sheet_range_with_its_first_row_as_column_names()
+        {
+            app::System.Data.OleDb.OleDbConnection conn = new app::System.Data.OleDb.OleDbConnection(
+                "Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + App.Dir + "\\Config\\Config.ttl;Extended Properties=Excel 8.0;");
+            DataTable dt = new DataTable();
+            conn.Open();
+            new app::System.Data.OleDb.OleDbDataAdapter("Select * from [Plan1$B1:C3];", conn).Fill(dt);
+            conn.Close();
+
+            Assert.Equal(new[] { "English", "Deutsch" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(new object[] { "File", "Datei", "New", "Neu" }, dt.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+        }
+
+        [Fact]
+        public void The_table_adapters_select_each_family_and_write_changes_back()
+        {
+            using (new App()) { }
+            LoopDataSet ds = new LoopDataSet();
+            PainelTableAdapter painel = new PainelTableAdapter();
+            InterfaceTableAdapter interfaces = new InterfaceTableAdapter();
+
+            painel.FillByJuniorMain(ds.Painel);
+            Assert.Equal(new[] { "JR-2L PANEL", "JR-4L PANEL" }, ds.Painel.Select().Select(r => r[1]));
+            painel.FillByJunoRep(ds.Painel);
+            Assert.Equal(new[] { "JU-8L PANEL", "JU-13L PANEL", "JU-REPEATER", "JU-LCD DISPLAY", "JU-PSU 5A" }, ds.Painel.Select().Select(r => r[1]));
+            interfaces.FillByInt(ds.Interface);
+            Assert.DoesNotContain(ds.Interface.Select(), r => r[1].ToString().StartsWith("J-NET-ADV"));
+            Assert.Contains(ds.Interface.Select(), r => r[1].ToString().Contains("QUART"));
+            interfaces.FillByINTADV(ds.Interface);
+            Assert.Equal(4, ds.Interface.Count);
+
+            ds.Painel.Rows[2][10] = 999m;
+            Assert.Equal(1, painel.Update(ds.Painel));
+            LoopDataSet again = new LoopDataSet();
+            painel.Fill(again.Painel);
+            Assert.Equal(999m, again.Painel.Select("nome='JU-REPEATER'").Single()[10]);
+            Assert.Equal(10, again.Painel.Count);
+        }
+
+        [Fact]
+        public void The_limits_of_the_main_panel_are_reported_on_its_row()
+        {
+            using (App a = new App().Project())
+            {
+                DataGridView grid = a.Get<DataGridView>("sistemaDataGridView");
+                string errors = null;
+                System.Action<string> add = item => { a.Add(item); errors = grid.Rows[0].Cells[2].ErrorText; };
+
+                add("JR-2L PANEL");
+                Assert.Equal("", errors);
+                a.Click("btnrepeater");
+                add("JR-REPEATER");
+                Assert.Equal(a.Text(208) + "\n", errors);
+                Assert.Equal(a.Text(208) + "\n", a.Get<LoopDataSet>("loopDataSet").Sistema[1].GetColumnError(2));
+
+                a.Click("btninterface");
+                add("INT-NET2");
+                Assert.Equal("", errors);
+                add("INT-NET2");
+                Assert.Equal(a.Text(202) + "\n" + a.Text(207) + "\n" + a.Text(205) + "\n", errors);
+
+                a.Click("btnrepeater");
+                for (int i = 0; i < 4; i++) add("JR-REPEATER");
+                Assert.StartsWith(a.Text(201) + "\n", errors);
+                Assert.EndsWith(a.Text(208) + "\n", errors);
+            }
+        }
+
+        /// <summary>
+        /// verexcessos, one case a branch: the devices of a loop (disendloop), its sounders
+        /// (sirloop) and the VULCAN sounders without and with SB among them; the flag raised.
+        /// </summary>
+        [Theory]
+        [InlineData(10, 5, 5, 0, -1)]
+        [InlineData(126, 0, 0, 0, 3)]
+        [InlineData(40, 33, 0, 0, 4)]
+        [InlineData(70, 65, 0, 65, 4)]
+        [InlineData(100, 97, 97, 0, 4)]
+        [InlineData(150, 30, 0, 0, 3)]
+        [InlineData(70, 65, 32, 1, 4)]
+        [InlineData(190, 90, 90, 0, 3)]
+        [InlineData(40, 33, 33, 0, 8)]
+        [InlineData(130, 30, 30, 0, 2)]
+        public void The_loop_rules_raise_one_flag(int devices, int sounders, int vulcan, int vulcanb, int flag)
+        {
+            using (App a = new App())
+            {
+                a.Get<int[]>("disendloop")[0] = devices;
+                a.Get<int[]>("sirloop")[0] = sounders;
+                a.Get<int[]>("vulcan")[0] = vulcan;
+                a.Get<int[]>("vulcanb")[0] = vulcanb;
+                bool[] cond = a.Get<bool[]>("cond");
+                cond[2] = cond[3] = cond[4] = cond[8] = true;
+                a.Call("verexcessos", 0);
+                Assert.Equal(new[] { 2, 3, 4, 8 }.Where(i => i == flag), new[] { 2, 3, 4, 8 }.Where(i => cond[i]));
+            }
+        }
+
+        [Fact]
+        public void A_loop_over_its_limits_is_marked_failed_with_the_reason()
+        {
+            using (App a = new App())
+            {
+                a.Click("btnlacos");
+                a.Click("btnmodule");
+                a.Add("OUTPUT RELAY MODULE");
+                DataGridView loop1 = a.Get<DataGridView>("laco1dataGridView");
+                loop1[2, 0].Value = 125;
+                a.Add("OUTPUT RELAY MODULE");
+                Assert.Equal(a.Text(117), a.Get<TextBox>("txtcomentlaco").Text);
+                Assert.Equal("--", a.Get<TextBox>("txtmissloop").Text);
+                Assert.True(a.Get<PictureBox>("imgwrong").Visible);
+                DataRow laco = a.Get<LoopDataSet>("loopDataSet").Laco.Rows[0];
+                Assert.Equal(true, laco[7]);
+                Assert.Equal(a.Text(117), laco[10]);
+
+                // 111 x 4,5 mA + 3 mA in alarm is over the loop's 500 mA.
+                loop1[2, 0].Value = 1;
+                a.Click("btndetector");
+                a.Add("GFE-AD-OPT");
+                loop1[2, 1].Value = 110;
+                a.Add("GFE-AD-OPT");
+                Assert.Equal(a.Text(120), a.Get<TextBox>("txtcomentlaco").Text);
+                Assert.Equal(a.Text(120), laco[10]);
+            }
+        }
+    }
+}
