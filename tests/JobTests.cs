@@ -160,6 +160,17 @@ namespace Loop_Calculator.Tests
                 a.Raise("sistemaDataGridView", "OnKeyUp", new KeyEventArgs(Keys.Return));
                 Assert.Equal("12", Box(a, "txtbatneed"));
                 Assert.Equal("", a.Get<ErrorProvider>("errorProvider2").GetError(a.Get<Label>("lbltotal")));
+
+                // A repeater, two sounders and two accessories count once each in the totals.
+                a.Click("btnrepeater");
+                a.Add("JR-REPEATER");
+                a.Click("btnsirene");
+                a.Add("CS-15 SOUNDER", 2);
+                a.Click("btnacessories");
+                a.Add("MPX-LED (16Z)");
+                a.Get<DataGridView>("acessoriosDataGridView")[1, 0].Value = 2;
+                a.Raise("sistemaDataGridView", "OnKeyUp", new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { "190", "445" }, new[] { Box(a, "txtquistotal"), Box(a, "txtalarmtotal") });
             }
         }
 
@@ -200,6 +211,11 @@ namespace Loop_Calculator.Tests
                 Assert.Equal("13", a.Get<ComboBox>("cmbseccao").SelectedItem);
                 Assert.Equal(new object[] { 13f, (short)2000 }, new[] { laco[2], laco[3] });
                 Assert.Equal(80, a.Get<int>("seccao"));
+
+                // 33 sounders are one too many for a loop.
+                a.Get<DataGridView>("laco1dataGridView")[2, 3].Value = 32;
+                a.Add("VULCAN-R SB");
+                Assert.Equal(a.Text(155), Box(a, "txtcomentlaco"));
             }
         }
 
@@ -312,6 +328,9 @@ namespace Loop_Calculator.Tests
             using (App a = new App().Project())
             {
                 a.Add("JR-2L PANEL");
+                a.Reply(DialogResult.Cancel);
+                a.Click("editPriceToolStripMenuItem");
+                Assert.Equal("EUR", a.Get<string>("currency"));
                 a.Reply((Action<Form>)(f =>
                 {
                     ((DataGridView)f.Controls.Find("painelDataGridView", true)[0])[1, 0].Value = 1000m;
@@ -319,7 +338,7 @@ namespace Loop_Calculator.Tests
                     ((Button)f.Controls.Find("btnok", true)[0]).PerformClick();
                 }));
                 a.Click("editPriceToolStripMenuItem");
-                Assert.Equal("Edit prices|", a.Boxes.Single());
+                Assert.Equal(new[] { "Edit prices|", "Edit prices|" }, a.Boxes);
                 Assert.Equal("USD", a.Get<string>("currency"));
                 a.Click("budgetToolStripMenuItem");
                 a.Reply(DialogResult.Cancel);

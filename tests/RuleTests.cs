@@ -138,5 +138,67 @@ namespace Loop_Calculator.Tests
                 Assert.Equal(a.Text(120), laco[10]);
             }
         }
+
+        [Fact]
+        public void Deleting_a_loop_s_last_device_takes_only_that_system_s_loop_settings()
+        {
+            using (App a = new App().Project())
+            {
+                a.Add("JR-2L PANEL");
+                a.Click("btnrepeater");
+                a.Add("JR-4L PANEL");
+                a.Tab(2);
+                a.Add("GFE-AD-OPT");
+                DataGridView systems = a.Get<DataGridView>("sistemaDataGridView1");
+                systems.CurrentCell = systems[3, 1];
+                a.Call("sistemaDataGridView1_CellClick", systems, new DataGridViewCellEventArgs(3, 1));
+                a.Add("ZEOS-OPT");
+                Assert.Equal(2, a.Get<LoopDataSet>("loopDataSet").Laco.Count);
+
+                a.Reply(DialogResult.Yes);
+                a.Raise("laco1dataGridView", "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 30, 0));
+                a.Click("deleteToolStripMenuItem");
+                Assert.Equal(a.Text(142) + "|" + a.Text(125) + " ZEOS-OPT ?", a.Boxes.Single());
+                DataRow left = a.Get<LoopDataSet>("loopDataSet").Laco.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 1, (short)1 }, new[] { left[0], left[1] });
+            }
+        }
+
+        [Fact]
+        public void Deleting_an_interface_takes_the_main_interface_from_the_one_left()
+        {
+            using (App a = new App().Project("rdbjuno"))
+            {
+                a.Add("JU-8L PANEL");
+                a.Click("btninterface");
+                a.Add("INT-NET2");
+                a.Add("J-NET-ADV 8");
+                Assert.Equal("INT-NET2", a.Get<string>("mainterface"));
+
+                DataGridView grid = a.Get<DataGridView>("sistemaInterfaceDataGridView");
+                grid.CurrentCell = grid[2, 0];
+                a.Reply(DialogResult.Yes);
+                a.Raise("sistemaInterfaceDataGridView", "OnKeyUp", new KeyEventArgs(Keys.Delete));
+                Assert.Equal("J-NET-ADV 8", grid[2, 0].Value);
+                Assert.Equal("", a.Get<string>("mainterface"));
+                Assert.False(a.Get<bool>("intermain"));
+            }
+        }
+
+        [Fact]
+        public void A_file_missing_from_Config_gives_message_29()
+        {
+            string picture = Path.Combine(App.Dir, "Config", "Start.jpg");
+            File.Move(picture, picture + ".away");
+            try
+            {
+                using (App a = new App())
+                    Assert.Equal(a.Text(142) + "|" + a.Text(186), a.Boxes.Single());
+            }
+            finally
+            {
+                File.Move(picture + ".away", picture);
+            }
+        }
     }
 }
