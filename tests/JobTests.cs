@@ -129,6 +129,10 @@ namespace Loop_Calculator.Tests
                 a.Raise("sirenesDataGridView", "OnKeyUp", new KeyEventArgs(Keys.Delete));
                 Assert.Empty(Rows(a, "Sirenes"));
                 Assert.Equal("", a.Get<ErrorProvider>("errorProvider1").GetError(a.Get<Label>("lblsireneconv")));
+                a.Reply(DialogResult.Yes);
+                a.Raise("acessoriosDataGridView", "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 30, 0));
+                a.Click("deleteToolStripMenuItem");
+                Assert.Empty(Rows(a, "Acessorios"));
             }
         }
 
