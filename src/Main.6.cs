@@ -671,6 +671,7 @@ namespace Loop_Calculator
                     btndetector.Enabled = btncallpoint.Enabled = btnsounder.Enabled = btnmodule.Enabled = false;
                     pnlstart.Visible = true;
                     rdbjuno.Checked = false;
+                    rdbjunior.Checked = false;
                     workspace = false;
                     // Called directly with nulls so the file menu matches workspace = false.
                     fileToolStripMenuItem1_Click(null, null);

@@ -881,6 +881,7 @@ namespace Loop_Calculator
                     row[4] = SR.ReadLine(); //Detetor
                     row[5] = Convert.ToSingle(SR.ReadLine());//Tensão
                     row[6] = Convert.ToSingle(SR.ReadLine());//Corrente
+                    row[7] = Properties.Resources.Null; //imagem
 
                     loopDataSet.Lacos.Rows.Add(row);
                 }
@@ -934,6 +935,9 @@ namespace Loop_Calculator
 
             tabulador.SelectedIndex = 0;
 
+            // The limits and the battery are worked out as on the System tab, so a report made
+            // straight after opening has them.
+            verificar_limites();
             esconderbotoes();
 
             refTextBox.Select();

@@ -312,9 +312,12 @@ namespace Loop_Calculator
             budgetToolStripMenuItem.Visible = false;
             central = 0;
             rdbjuno.Checked = false;
+            rdbjunior.Checked = false;
             if (entrada)
             {
                 btnsystem_Click(sender, e);
+                rdbjuno.Hide();
+                rdbjunior.Hide();
                 ler();
             }
             else if (!entrada)

@@ -2013,7 +2013,7 @@ namespace Loop_Calculator
             // 
             this.dataGridViewTextBoxColumn14.DataPropertyName = "painel";
             this.dataGridViewTextBoxColumn14.FillWeight = 300F;
-            this.dataGridViewTextBoxColumn14.HeaderText = "Painel";
+            this.dataGridViewTextBoxColumn14.HeaderText = "Panel";
             this.dataGridViewTextBoxColumn14.Name = "dataGridViewTextBoxColumn14";
             this.dataGridViewTextBoxColumn14.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 

@@ -279,6 +279,10 @@ namespace Loop_Calculator.Tests
                 Assert.Equal(new[] { "first", "second" }, b.Get<TextBox>("obsTextBox").Lines);
                 Assert.Equal(1, b.Get<int>("central"));
                 Assert.Equal(3, b.Get<TabControl>("tabulador").TabCount);
+                Assert.False(b.Get<RadioButton>("rdbjunior").Visible);
+                b.Tab(2);
+                Assert.Equal(new[] { "2", "2" }, new[] { "txttotins", "txtdisloop" }.Select(n => Box(b, n)));
+                Assert.Equal("GFE-AD-OPT", b.Get<DataGridView>("laco1dataGridView")[4, 0].Value);
                 Assert.False(b.Get<bool>("altera"));
             };
             using (App b = new App(new[] { file }))
@@ -299,7 +303,8 @@ namespace Loop_Calculator.Tests
         [Fact]
         public void The_report_describes_the_project_and_adds_the_budget_when_it_is_on()
         {
-            string doc = Path.Combine(App.Dir, "Report.doc");
+            string doc = Path.Combine(App.Dir, "Report.doc"), file = Path.Combine(App.Dir, "report.lcl");
+            string[] figures;
             using (App a = LoopTab())
             {
                 a.Add("GFE-AD-OPT", 2);
@@ -313,6 +318,9 @@ namespace Loop_Calculator.Tests
                 Assert.Contains("2              Detectors           GFE-AD-OPT", report);
                 Assert.DoesNotContain("Budget", report);
                 Assert.Single(a.Boxes);
+                figures = report.Split('\n').Where(l => l.StartsWith(a.Text(63) + ":") || l.StartsWith(a.Text(72) + ":")).ToArray();
+                a.Get<SaveFileDialog>("saveFileDialog1").FileName = file;
+                a.Click("saveToolStripMenuItem1");
 
                 a.Click("budgetToolStripMenuItem");
                 a.Reply(DialogResult.Cancel);
@@ -323,6 +331,15 @@ namespace Loop_Calculator.Tests
                 Assert.Contains("GFE-AD-OPT                2 X    28,50          57,00", report);
                 Assert.Contains("GFE-DETECTOR BASE         2 X     6,50          13,00", report);
                 Assert.Contains("Grand total          960,00   EUR", report);
+            }
+            // A report made right after opening has the figures the System tab works out.
+            using (App b = new App(new[] { file }))
+            {
+                b.Reply(DialogResult.Cancel);
+                b.Click("printPreviewToolStripMenuItem1");
+                Assert.Equal(figures, File.ReadAllText(doc).Split('\n').Where(figures.Contains));
+                Assert.Single(b.Boxes);
+                Assert.False(b.Get<bool>("altera"));
             }
         }
 
@@ -430,6 +447,7 @@ namespace Loop_Calculator.Tests
                 Assert.Equal(4, a.Boxes.Count);
                 Assert.True(a.Get<Panel>("pnlstart").Visible);
                 Assert.False(a.Get<bool>("workspace"));
+                Assert.False(a.Get<RadioButton>("rdbjunior").Checked);
             }
         }
 
