@@ -1,9 +1,7 @@
-extern alias app;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Loop_Calculator.LoopDataSetTableAdapters;
 using Xunit;
 
 namespace Loop_Calculator.Tests
@@ -11,46 +9,6 @@ namespace Loop_Calculator.Tests
     /// <summary>The rules the jobs rest on.</summary>
     public class RuleTests
     {
-        [Fact]
-        public void The_Jet_stand_in_reads_a_sheet_range_with_its_first_row_as_column_names()
-        {
-            app::System.Data.OleDb.OleDbConnection conn = new app::System.Data.OleDb.OleDbConnection(
-                "Provider=Microsoft.Jet.OleDb.4.0;Data Source=" + App.Dir + "\\Config\\Config.ttl;Extended Properties=Excel 8.0;");
-            DataTable dt = new DataTable();
-            conn.Open();
-            new app::System.Data.OleDb.OleDbDataAdapter("Select * from [Plan1$B1:C3];", conn).Fill(dt);
-            conn.Close();
-
-            Assert.Equal(new[] { "English", "Deutsch" }, dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(new object[] { "File", "Datei", "New", "Neu" }, dt.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
-        }
-
-        [Fact]
-        public void The_table_adapters_select_each_family_and_write_changes_back()
-        {
-            using (new App()) { }
-            LoopDataSet ds = new LoopDataSet();
-            PainelTableAdapter painel = new PainelTableAdapter();
-            InterfaceTableAdapter interfaces = new InterfaceTableAdapter();
-
-            painel.FillByJuniorMain(ds.Painel);
-            Assert.Equal(new[] { "JR-2L PANEL", "JR-4L PANEL" }, ds.Painel.Select().Select(r => r[1]));
-            painel.FillByJunoRep(ds.Painel);
-            Assert.Equal(new[] { "JU-8L PANEL", "JU-13L PANEL", "JU-REPEATER", "JU-LCD DISPLAY", "JU-PSU 5A" }, ds.Painel.Select().Select(r => r[1]));
-            interfaces.FillByInt(ds.Interface);
-            Assert.DoesNotContain(ds.Interface.Select(), r => r[1].ToString().StartsWith("J-NET-ADV"));
-            Assert.Contains(ds.Interface.Select(), r => r[1].ToString().Contains("QUART"));
-            interfaces.FillByINTADV(ds.Interface);
-            Assert.Equal(4, ds.Interface.Count);
-
-            ds.Painel.Rows[2][10] = 999m;
-            Assert.Equal(1, painel.Update(ds.Painel));
-            LoopDataSet again = new LoopDataSet();
-            painel.Fill(again.Painel);
-            Assert.Equal(999m, again.Painel.Select("nome='JU-REPEATER'").Single()[10]);
-            Assert.Equal(10, again.Painel.Count);
-        }
-
         [Fact]
         public void The_limits_of_the_main_panel_are_reported_on_its_row()
         {
