@@ -167,11 +167,9 @@ namespace Loop_Calculator
             }
             else if (cond[8])
             {
-                // Mixed with the loop-specific indices below, this compares against loop 0's siren
-                // count rather than loop l's. Once more than 32 sirens are present, they count as
-                // 32 addresses; e.g. 40 devices including 40 sirens shows 32 used and 93 free out
-                // of 125.
-                if (disendloop[l] - sirloop[0] == 0 && sirloop[l] > 32)
+                // Once more than 32 sirens are present, they count as 32 addresses; e.g. 40
+                // devices including 40 sirens shows 32 used and 93 free out of 125.
+                if (disendloop[l] - sirloop[l] == 0 && sirloop[l] > 32)
                 {
                     txtdisloop.Text = "32";
                     txtmissloop.Text = "93";
@@ -207,8 +205,8 @@ namespace Loop_Calculator
             bool mix_int_verificado = false;
 
             // init_vars clears the flags once for the whole pass; reset_vars inside the loop
-            // clears only counts and limits, so an exceeded or fault flag set for one panel stays
-            // set for the panels after it unless overwritten.
+            // clears counts and limits, and the lines after it clear the panel's own channel,
+            // slot, interface and accessory results, so no panel keeps another panel's result.
             system_vars.init_vars();
             system_vars.main_panel = mainpanel;
 
@@ -225,6 +223,9 @@ namespace Loop_Calculator
                 foreach (DataRow sistema in loopDataSet.Sistema.Rows)
                 {
                     system_vars.reset_vars();
+                    system_vars.exceeded_channels = system_vars.exceeded_slot_dg = system_vars.exceeded_slot_int = false;
+                    system_vars.exceeded_interfaces = system_vars.exceeded_acessorios = false;
+                    mix_dg_verificado = mix_int_verificado = false;
 
                     foreach (DataRow painel in loopDataSet.Painel.Rows)
                     {
@@ -318,9 +319,7 @@ namespace Loop_Calculator
                     system_vars.remain_slot_mix = system_vars.limit_slot_mix;
 
                     // The outer loop runs at most once per panel in practice, because
-                    // exceeded_slot_dg is set inside it; mix_dg_verificado is never reset between
-                    // panels, so after one panel has drawn on mixed slots for DG, later panels
-                    // skip this loop and keep exceeded_slot_dg false.
+                    // exceeded_slot_dg is set inside it.
                     while (system_vars.used_dg > system_vars.limit_dg && !mix_dg_verificado && !system_vars.exceeded_slot_dg)
                     {
                         system_vars.full_slot_dg = true;
@@ -357,8 +356,7 @@ namespace Loop_Calculator
                         }
                     }
 
-                    // Same allocation as for DG, but from whatever the DG pass left in the pool;
-                    // mix_int_verificado likewise persists across panels within one call.
+                    // Same allocation as for DG, but from whatever the DG pass left in the pool.
                     while (system_vars.used_int > system_vars.limit_int && !mix_int_verificado && !system_vars.exceeded_slot_int)
                     {
                         system_vars.full_slot_int = true;

@@ -39,6 +39,39 @@ namespace Loop_Calculator.Tests
         }
 
         /// <summary>
+        /// Each panel's channel and slot errors are its own: the main panel over its channels, or
+        /// filling its DG or INT slots from the mixed slot, leaves a second panel's row alone, and
+        /// that panel's own overflow of the same slots is still found.
+        /// </summary>
+        [Theory]
+        [InlineData("INT-NET4 DG")]
+        [InlineData("INT-NET2")]
+        public void Each_panel_s_limits_are_reported_on_its_own_row(string card)
+        {
+            using (App a = new App().Project("rdbjuno"))
+            {
+                a.Add("JU-8L PANEL");
+                a.Click("btnrepeater");
+                a.Add("JU-13L PANEL");
+                DataGridView grid = a.Get<DataGridView>("sistemaDataGridView");
+                System.Action<int> select = row =>
+                {
+                    grid.CurrentCell = grid[3, row];
+                    a.Call("sistemaDataGridView_CellClick", grid, new DataGridViewCellEventArgs(3, row));
+                };
+                DataRow second = a.Get<LoopDataSet>("loopDataSet").Sistema[1];
+                select(0);
+                a.Click("btninterface");
+                a.Add(card, 3);
+                Assert.Equal(a.Text(208) + "\n", second.GetColumnError(2));
+
+                select(1);
+                a.Add(card, 4);
+                Assert.Contains(a.Text(205) + "\n", second.GetColumnError(2));
+            }
+        }
+
+        /// <summary>
         /// verexcessos, one case a branch: the devices of a loop (disendloop), its sounders
         /// (sirloop) and the VULCAN sounders without and with SB among them; the flag raised.
         /// </summary>
