@@ -164,9 +164,9 @@ namespace Loop_Calculator
                     }
                     else if (botao == 2)
                     {
-                        // The third tab is added before the row-count check below, so it can
-                        // appear even when message 0 is shown.
-                        if (tabulador.TabCount == 2)
+                        // The third tab is added only once a panel is there, so message 0
+                        // below leaves it out, as a double click does.
+                        if (tabulador.TabCount == 2 && panelmain)
                             tabulador.TabPages.Add(tabPage3);
 
                         if (sistemaBindingSource.Count == 0)
@@ -228,6 +228,8 @@ namespace Loop_Calculator
 
         private void lstequipment_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // An emptied list or selection leaves nothing to show.
+            if (lstequipment.SelectedItem == null) return;
             if (botao == 1)
             {
                 // A row matches when its column 1 text equals the selected item, and the first

@@ -52,10 +52,8 @@ namespace Loop_Calculator
 				catch
 				{
 				}
-				// Any exception in this block moves on to the catch, which treats the device as
-				// already listed and raises its count. That includes a failed Add, a failed
-				// Convert.ToSingle on either current box, or a failure in the grid calls after the
-				// Add.
+				// A device already listed on this loop breaks the Lacos key, and the catch raises
+				// its count instead. Any other failure is not caught here.
 				try
 				{
 					DataRow lacosRow = loopDataSet.Lacos.NewRow();
@@ -81,7 +79,7 @@ namespace Loop_Calculator
 					laco1dataGridView.CurrentRow.Selected = false;
 					laco1dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					// The device is found by exact, case-sensitive comparison of grid column 4
 					// with the selected item's text, the same text stored in lacosRow[4]. Only the
@@ -142,7 +140,7 @@ namespace Loop_Calculator
 					laco2dataGridView.CurrentRow.Selected = false;
 					laco2dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -195,7 +193,7 @@ namespace Loop_Calculator
 					laco3dataGridView.CurrentRow.Selected = false;
 					laco3dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -248,7 +246,7 @@ namespace Loop_Calculator
 					laco4dataGridView.CurrentRow.Selected = false;
 					laco4dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -301,7 +299,7 @@ namespace Loop_Calculator
 					laco5dataGridView.CurrentRow.Selected = false;
 					laco5dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -354,7 +352,7 @@ namespace Loop_Calculator
 					laco6dataGridView.CurrentRow.Selected = false;
 					laco6dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -407,7 +405,7 @@ namespace Loop_Calculator
 					laco7dataGridView.CurrentRow.Selected = false;
 					laco7dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -460,7 +458,7 @@ namespace Loop_Calculator
 					laco8dataGridView.CurrentRow.Selected = false;
 					laco8dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -513,7 +511,7 @@ namespace Loop_Calculator
 					laco9dataGridView.CurrentRow.Selected = false;
 					laco9dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -566,7 +564,7 @@ namespace Loop_Calculator
 					laco10dataGridView.CurrentRow.Selected = false;
 					laco10dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -619,7 +617,7 @@ namespace Loop_Calculator
 					laco11dataGridView.CurrentRow.Selected = false;
 					laco11dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -672,7 +670,7 @@ namespace Loop_Calculator
 					laco12dataGridView.CurrentRow.Selected = false;
 					laco12dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{
@@ -725,7 +723,7 @@ namespace Loop_Calculator
 					laco13dataGridView.CurrentRow.Selected = false;
 					laco13dataGridView.Rows[lacosBindingSource.Count - 1].Cells[2].Selected = true;
 				}
-				catch
+				catch (ConstraintException)
 				{
 					for (int i = 0; i < lacosBindingSource.Count; i++)
 					{

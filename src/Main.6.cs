@@ -220,7 +220,7 @@ namespace Loop_Calculator
                 cond[4] = true;
             else if ((disendloop[l] - sirloop[l]) + (vulcan[l] + vulcanb[l]) > 93 + maxvulcan)
                 cond[3] = true;
-            else if ((disendloop[l] - sirloop[0]) == 0 && sirloop[l] > 32)   //Se totalndispossistivos for 0 e a soma das sirenes maio que 32
+            else if ((disendloop[l] - sirloop[l]) == 0 && sirloop[l] > 32)   //Se totalndispossistivos for 0 e a soma das sirenes maio que 32
                 cond[8] = true;
             else if (disendloop[l] > 0 && sirloop[l] > 32)              //Caso a soma das sirenes seja > 32 mas aparelhos > 0
                 cond[8] = true;
@@ -736,8 +736,8 @@ namespace Loop_Calculator
         #endregion newToolStripMenuItem1_Click
         #region openToolStripMenuItem1_Click
         /// <summary>
-        /// Same choice as for a new project, but with save-first the file dialog opens even when
-        /// the save dialog was cancelled. verificar_limites runs after every path, cancel included.
+        /// Same choice as for a new project; with save-first, cancelling the save dialog opens no
+        /// file. verificar_limites runs after every path, cancel included.
         /// </summary>
         private void openToolStripMenuItem1_Click(object sender, EventArgs e)
         {
@@ -768,8 +768,10 @@ namespace Loop_Calculator
                         saveFileDialog1.FileName = "";
                         this.saveFileDialog1.Filter = (textos(109, lang));
                         if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                        {
                             app_navigation(state_t.SAVE_FILE);
-                        app_navigation(state_t.READ_FILE);
+                            app_navigation(state_t.READ_FILE);
+                        }
                     }
                 }
                 else if (mensage == 2)           //Cancel

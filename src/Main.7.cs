@@ -865,6 +865,7 @@ namespace Loop_Calculator
             e.Graphics.MeasureString(stringToPrint, font, e.MarginBounds.Size, StringFormat.GenericTypographic
                           , out charactersOnPage, out linesPerPage);
             e.Graphics.DrawString(stringToPrint, font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+            font.Dispose();
             stringToPrint = stringToPrint.Substring(charactersOnPage);
             e.HasMorePages = stringToPrint.Length > 0;
             // After the last page the full text is restored, so a second print or preview pass

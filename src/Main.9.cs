@@ -118,13 +118,13 @@ namespace Loop_Calculator
 
             set_customer_brand();
 
-            // Every argument is concatenated with no separator, so a path the shell split at
+            // The arguments are joined with a space between them, so a path the shell split at
             // spaces is joined back into a single string. The path is only accepted when it
             // contains ".lcl".
             if (args.Length > 0)
             {
                 foreach (string a in args)
-                    teste += a;
+                    teste += (teste == "" ? "" : " ") + a;
 
                 if (teste.Contains(".lcl"))
                 {
@@ -384,13 +384,15 @@ namespace Loop_Calculator
                             saveFileDialog1.FileName = "";
                             saveFileDialog1.Filter = textos(109, lang);
                             saveFileDialog1.DefaultExt = "lcl";
-                            // If the Save dialog is dismissed, e.Cancel is left unset and the form
-                            // still closes without saving.
+                            // If the Save dialog is dismissed, the close is cancelled and the
+                            // project stays open.
                             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                             {
                                 escrever();
                                 Application.Exit();
                             }
+                            else
+                                e.Cancel = true;
                         }
                     }
                 }
@@ -421,8 +423,8 @@ namespace Loop_Calculator
 
         private void Main_Deactivate(object sender, EventArgs e)
         {
-            // CurrentRow is null when the grid has no rows, so an empty loop grid throws here.
-            if (tabulador.Visible && tabulador.SelectedIndex == (int)state_t.LOOP_TAB)
+            // CurrentRow is null when the grid has no rows; then no row is saved.
+            if (tabulador.Visible && tabulador.SelectedIndex == (int)state_t.LOOP_TAB && sistemaDataGridView1.CurrentRow != null)
                 linha = sistemaDataGridView1.CurrentRow.Index;
         }
 

@@ -398,6 +398,7 @@ namespace Loop_Calculator
                 // detectors the list is 90 px tall, so call point lands at y 110, sounder at 130
                 // and module at 150.
                 lstlocal = 18 * btnlocal;
+                lstequipment.ScrollAlwaysVisible = false;
 
                 if (lstlocal > 198)
                 {

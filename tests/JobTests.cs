@@ -73,6 +73,18 @@ namespace Loop_Calculator.Tests
         {
             using (App a = new App().Project())
             {
+                // The panel removed, Return on a repeater: message 0, and the panel goes in again.
+                a.Add("JR-2L PANEL");
+                a.Reply(DialogResult.Yes);
+                a.Raise("sistemaDataGridView", "OnKeyUp", new KeyEventArgs(Keys.Delete));
+                a.Click("btnrepeater");
+                a.Get<ListBox>("lstequipment").SelectedItem = "JR-REPEATER";
+                a.Raise("lstequipment", "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal(a.Text(142) + "|" + a.Text(145), a.Boxes.Last());
+                Assert.Equal(2, a.Get<TabControl>("tabulador").TabCount);
+                a.Boxes.Clear();
+                a.Click("btnpainel");
+
                 a.Add("JR-2L PANEL");
                 a.Add("JR-2L PANEL");
                 Assert.Equal(a.Text(142) + "|" + a.Text(183), a.Boxes.Single());
@@ -254,7 +266,7 @@ namespace Loop_Calculator.Tests
         [Fact]
         public void A_saved_project_opens_again_from_the_menu_and_the_command_line()
         {
-            string file = Path.Combine(App.Dir, "saved.lcl");
+            string file = Path.Combine(App.Dir, "saved project.lcl");
             string[] sistema, lacos, laco;
             using (App a = LoopTab())
             {
@@ -265,7 +277,7 @@ namespace Loop_Calculator.Tests
                 a.Get<SaveFileDialog>("saveFileDialog1").FileName = file;
                 a.Click("saveToolStripMenuItem1");
                 Assert.False(a.Get<bool>("altera"));
-                Assert.Equal("saved: Loop Calculator", a.Form.Text);
+                Assert.Equal("saved project: Loop Calculator", a.Form.Text);
                 sistema = Rows(a, "Sistema").Select(r => string.Join(";", r.ItemArray)).ToArray();
                 lacos = Rows(a, "Lacos").Select(r => string.Join(";", r.ItemArray.Take(7))).ToArray();
                 laco = Rows(a, "Laco").Select(r => string.Join(";", r.ItemArray)).ToArray();
@@ -285,7 +297,8 @@ namespace Loop_Calculator.Tests
                 Assert.Equal("GFE-AD-OPT", b.Get<DataGridView>("laco1dataGridView")[4, 0].Value);
                 Assert.False(b.Get<bool>("altera"));
             };
-            using (App b = new App(new[] { file }))
+            // A path with a space comes as two arguments.
+            using (App b = new App(file.Split(' ')))
                 same(b);
             using (App c = new App())
             {
@@ -442,9 +455,22 @@ namespace Loop_Calculator.Tests
                 Assert.Equal(new[] { question, question, a.Text(142) + "|" + a.Text(145) }, a.Boxes);
                 Assert.True(a.Form.Visible);
 
+                // Save first, then the Save dialog dismissed: nothing is opened, nothing closes.
+                a.Tab(1);
+                a.Add("JR-2L PANEL");
+                a.Reply(DialogResult.Yes, DialogResult.Cancel);
+                a.Click("openToolStripMenuItem1");
+                Assert.Equal(5, a.Boxes.Count);
+                a.Reply(DialogResult.Yes, DialogResult.Cancel);
+                a.Form.Close();
+                App.Pump();
+                Assert.Equal(7, a.Boxes.Count);
+                Assert.True(a.Form.Visible);
+                Assert.True(a.Get<bool>("altera"));
+
                 a.Reply(DialogResult.No);
                 a.Click("btnmenu");
-                Assert.Equal(4, a.Boxes.Count);
+                Assert.Equal(8, a.Boxes.Count);
                 Assert.True(a.Get<Panel>("pnlstart").Visible);
                 Assert.False(a.Get<bool>("workspace"));
                 Assert.False(a.Get<RadioButton>("rdbjunior").Checked);
