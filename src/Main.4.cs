@@ -116,6 +116,8 @@ namespace Loop_Calculator
                 mix_count_int = 0;
                 main_panel_int_count = 0;
                 aux_panel_int_count = 0;
+                exceeded_channels = exceeded_slot_dg = exceeded_slot_int = false;
+                exceeded_interfaces = exceeded_acessorios = false;
             }
         }
         #endregion
@@ -205,8 +207,8 @@ namespace Loop_Calculator
             bool mix_int_verificado = false;
 
             // init_vars clears the flags once for the whole pass; reset_vars inside the loop
-            // clears counts and limits, and the lines after it clear the panel's own channel,
-            // slot, interface and accessory results, so no panel keeps another panel's result.
+            // clears counts, limits and the panel's own channel, slot, interface and accessory
+            // results, so no panel keeps another panel's result.
             system_vars.init_vars();
             system_vars.main_panel = mainpanel;
 
@@ -223,8 +225,6 @@ namespace Loop_Calculator
                 foreach (DataRow sistema in loopDataSet.Sistema.Rows)
                 {
                     system_vars.reset_vars();
-                    system_vars.exceeded_channels = system_vars.exceeded_slot_dg = system_vars.exceeded_slot_int = false;
-                    system_vars.exceeded_interfaces = system_vars.exceeded_acessorios = false;
                     mix_dg_verificado = mix_int_verificado = false;
 
                     foreach (DataRow painel in loopDataSet.Painel.Rows)
