@@ -29,7 +29,7 @@ namespace Loop_Calculator
                     this.btnpainel_Click(this, e);
                 } else {
                     foreach (System.Data.DataRow row in this.loopDataSet.Interface.Rows) {
-                        if (((row[1].ToString() == this.lstequipment.SelectedItem.ToString())) == true) {
+                        if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
                             codigo = Convert.ToInt16(row[0]);
                             break;
                         }
@@ -39,15 +39,15 @@ namespace Loop_Calculator
                     // grid row's id acts.
                     foreach (System.Data.DataRow row2 in this.loopDataSet.Sistema.Rows) {
                         id = Convert.ToInt16(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
-                        if (((Convert.ToInt16(row2[0]) == id) == true)) {
+                        if (Convert.ToInt16(row2[0]) == id) {
                             ret = Main.state_t.REMOVE;
                             foreach (System.Data.DataRow row3 in this.loopDataSet.SistemaInterface.Rows) {
-                                if (((row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString()) && Convert.ToInt16(row3[1]) > 1) == true) {
+                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) > 1) {
                                     ret = Main.state_t.DECREMENT;
                                     row3[1] = (Convert.ToInt16(row3[1]) - 1);
                                     break;
                                 }
-                                if (((row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString()) && Convert.ToInt16(row3[1]) == 1) == true) {
+                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) == 1) {
                                     row3.Delete();
                                     break;
                                 }
@@ -82,7 +82,7 @@ namespace Loop_Calculator
                     return;
                 }
                 foreach (System.Data.DataRow row in this.loopDataSet.SirenesConv.Rows) {
-                    if ((row[2].ToString() == this.lstequipment.SelectedItem.ToString() == true)) {
+                    if (row[2].ToString() == this.lstequipment.SelectedItem.ToString()) {
                         // Any exception while adding the new row is taken to mean this model is
                         // already listed, and control passes to the catch block. The catch block
                         // increments the existing row instead of adding a duplicate.
@@ -103,7 +103,7 @@ namespace Loop_Calculator
                             // stored total never drifts from count times unit. Example: unit
                             // values 2 and 12.5 with count 2 become count 3, 6 and 37.5.
                             foreach (System.Data.DataRow row3 in this.loopDataSet.Sirenes.Rows) {
-                                if (((Convert.ToInt32(row3[0]) == this.siscol0linha) && ((row3[2].ToString() == this.lstequipment.SelectedItem.ToString()) == true)))
+                                if (Convert.ToInt32(row3[0]) == this.siscol0linha && row3[2].ToString() == this.lstequipment.SelectedItem.ToString())
                                 {
                                     // Math.Abs makes a negative count restart from its magnitude
                                     // instead of counting up towards zero.
@@ -159,7 +159,7 @@ namespace Loop_Calculator
                         {
                             foreach (System.Data.DataRow row in this.loopDataSet.Dispositivos.Rows)
                             {
-                                if (((row[2].ToString() == this.lstequipment.SelectedItem.ToString()) == true))
+                                if (row[2].ToString() == this.lstequipment.SelectedItem.ToString())
                                 {
                                     codigo = Convert.ToInt16(row[0]);
                                     break;
@@ -174,7 +174,7 @@ namespace Loop_Calculator
                                     id = Convert.ToInt16(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
                                     
                                     // se a linha atualmente seleccionada no Datagrid for igual ao registo na linha atual do dataset do Sistema
-                                    if ((Convert.ToInt16(row3[0]) == id) == true)
+                                    if (Convert.ToInt16(row3[0]) == id)
                                     {
                                         ret = Main.state_t.ADD_ROW;
                                         // procura na dataset acessorios um registo igual ao dispositivo atual Acessorios
@@ -183,7 +183,7 @@ namespace Loop_Calculator
                                             // No break follows a match, so every matching row for
                                             // this system and model is incremented. ret turns
                                             // INCREMENT as soon as one match is found.
-                                            if ((((row5[2].ToString() == this.lstequipment.SelectedItem.ToString()) && (row5[0].ToString() == row3[0].ToString())) == true))
+                                            if (row5[2].ToString() == this.lstequipment.SelectedItem.ToString() && row5[0].ToString() == row3[0].ToString())
                                             {
                                                 ret = Main.state_t.INCREMENT;
                                                 row5[1] = (Convert.ToInt16(row5[1]) + 1);
@@ -380,7 +380,7 @@ namespace Loop_Calculator
                     this.btnpainel_Click(this, e);
                 } else {
                     foreach (System.Data.DataRow row in this.loopDataSet.Dispositivos.Rows) {
-                        if (((row[2].ToString() == this.lstequipment.SelectedItem.ToString())) == true) {
+                        if (row[2].ToString() == this.lstequipment.SelectedItem.ToString()) {
                             codigo = Convert.ToInt16(row[0]);
                             break;
                         }
@@ -388,15 +388,15 @@ namespace Loop_Calculator
 
                     foreach (System.Data.DataRow row2 in this.loopDataSet.Sistema.Rows) {
                         id = Convert.ToInt16(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
-                        if (((Convert.ToInt16(row2[0]) == id) == true)) {
+                        if (Convert.ToInt16(row2[0]) == id) {
                             ret = Main.state_t.REMOVE;
                             foreach (System.Data.DataRow row3 in this.loopDataSet.Acessorios.Rows) {
-                                if (((row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString()) && Convert.ToInt16(row3[1]) > 1) == true) {
+                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) > 1) {
                                     ret = Main.state_t.DECREMENT;
                                     row3[1] = (Convert.ToInt16(row3[1]) - 1);
                                     break;
                                 }
-                                if (((row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString()) && Convert.ToInt16(row3[1]) == 1) == true) {
+                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) == 1) {
                                     row3.Delete();
                                     break;
                                 }
@@ -459,7 +459,7 @@ namespace Loop_Calculator
 
             if (this.check_for_psu(this.lstequipment.SelectedItem.ToString())) {
                 foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows) {
-                    if (((row[1].ToString() == this.lstequipment.SelectedItem.ToString())) == true) {
+                    if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
                         codigo = Convert.ToInt16(row[2]);
                         break;
                     }
@@ -485,7 +485,7 @@ namespace Loop_Calculator
             {
                 this.sislinha = this.sistemaDataGridView.CurrentRow.Index;
                 System.Data.DataRow sys_row = this.loopDataSet.Sistema.Rows[this.sislinha];
-                if (((sys_row[3].ToString() == this.mainpanel)) == true)
+                if (sys_row[3].ToString() == this.mainpanel)
                 {
                     if ((this.sistemaInterfaceBindingSource.Count == 1) && this.lstequipment.SelectedItem.ToString().StartsWith("INT"))
                     {
@@ -524,7 +524,7 @@ namespace Loop_Calculator
 
                 foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows)
                 {
-                    if (((row[1].ToString() == row2[3].ToString())) == true)
+                    if (row[1].ToString() == row2[3].ToString())
                     {
                         num2 = Convert.ToSingle(row[5]);
                         break;
@@ -828,7 +828,7 @@ namespace Loop_Calculator
                             // When nothing meaningful would remain, the whole Sistema table is
                             // cleared, the main panel and interface state is reset, and panel
                             // selection reopens.
-                            if (((row2[3].ToString() == this.mainpanel) && (this.sistemaBindingSource.Count == 1)) || ((this.panelmain == false) && (this.sistemaBindingSource.Count == 2))) {
+                            if ((row2[3].ToString() == this.mainpanel && this.sistemaBindingSource.Count == 1) || (!this.panelmain && this.sistemaBindingSource.Count == 2)) {
                                 if (this.central == 1 && this.tabulador.TabCount == 3) this.tabulador.TabPages.Remove(this.tabPage3);
                                 else if (this.central == 2 && this.tabulador.TabCount == 3) {
                                     if (this.sistemaBindingSource.Count == 1) this.tabulador.TabPages.Remove(this.tabPage3);
