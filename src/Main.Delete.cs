@@ -104,7 +104,7 @@ namespace Loop_Calculator
                     // == 1 means the main panel is the only system. Count == 2 with no main panel
                     // means one other system remains, and the whole Sistema table is cleared
                     // anyway.
-                    if ((sisconfros[3].ToString() == mainpanel && sistemaBindingSource.Count == 1) || (panelmain == false && sistemaBindingSource.Count == 2))
+                    if ((sisconfros[3].ToString() == mainpanel && sistemaBindingSource.Count == 1) || (!panelmain && sistemaBindingSource.Count == 2))
                     {
                         // With central == 1, tab page 3 goes whenever three tabs are open. With
                         // central == 2, it goes only when a single system is left.
