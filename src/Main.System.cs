@@ -91,8 +91,8 @@ namespace Loop_Calculator
                             row2[0] = this.siscol0linha;
                             row2[1] = 1;
                             row2[2] = this.lstequipment.SelectedItem.ToString();
-                            row2[3] = (float)Convert.ToSingle(row[4]);
-                            row2[4] = (float)Convert.ToSingle(row[5]);
+                            row2[3] = Convert.ToSingle(row[4]);
+                            row2[4] = Convert.ToSingle(row[5]);
                             this.loopDataSet.Sirenes.Rows.Add(row2);
                             this.sirenesDataGridView.CurrentRow.Selected = false;
                             this.sirenesDataGridView.Rows[this.sirenesBindingSource.Count - 1].Cells[1].Selected = true;
@@ -110,8 +110,8 @@ namespace Loop_Calculator
                                     short num = Math.Abs( Convert.ToInt16(row3[1]));
                                     num = (short)(num + 1);
                                     row3[1] = num;
-                                    row3[3] = (float)Math.Round((float)(num * Convert.ToSingle(row[4])), 2);
-                                    row3[4] = (float)Math.Round((float)(num * Convert.ToSingle(row[5])), 2);
+                                    row3[3] = (float)Math.Round(num * Convert.ToSingle(row[4]), 2);
+                                    row3[4] = (float)Math.Round(num * Convert.ToSingle(row[5]), 2);
                                     break;
                                 }
                             }
@@ -199,8 +199,8 @@ namespace Loop_Calculator
                                             // Currents for a new row come from the two text boxes.
                                             // Convert.ToSingle uses the current culture and throws
                                             // FormatException on text that is not a number.
-                                            row2[3] = (float)Convert.ToSingle(this.txtiquisdispo.Text);
-                                            row2[4] = (float)Convert.ToSingle(this.txtialarmdispo.Text);
+                                            row2[3] = Convert.ToSingle(this.txtiquisdispo.Text);
+                                            row2[4] = Convert.ToSingle(this.txtialarmdispo.Text);
                                             row2[5] = Convert.ToInt16(codigo);
                                             this.loopDataSet.Acessorios.Rows.Add(row2);
                                             this.acessoriosDataGridView.CurrentRow.Selected = false;
@@ -520,7 +520,7 @@ namespace Loop_Calculator
                 num = 0f;
                 num2 = 0f;
                 this.sislinha = this.sistemaDataGridView.CurrentRow.Index;
-                System.Data.DataRow row2 = (System.Data.DataRow)this.loopDataSet.Sistema.Rows[this.sislinha];
+                System.Data.DataRow row2 = this.loopDataSet.Sistema.Rows[this.sislinha];
 
                 foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows)
                 {
@@ -766,7 +766,7 @@ namespace Loop_Calculator
                         this.mensage = this.mensagem(Mensagens.REMOVE, " " + this.sistemaDataGridView.CurrentRow.Cells[3].Value.ToString()+ " ?");
                         if (this.mensage == 0) {
                             this.sislinha = this.sistemaDataGridView.CurrentRow.Index;
-                            System.Data.DataRow row2 = (System.Data.DataRow)this.loopDataSet.Sistema.Rows[this.sislinha];
+                            System.Data.DataRow row2 = this.loopDataSet.Sistema.Rows[this.sislinha];
 
                             // remover as sirenes do dataset sirenes
                             this.sirenesBindingSource.MoveFirst();
