@@ -37,18 +37,18 @@ namespace Loop_Calculator
 
                     // Every Sistema row is scanned, but only the row whose id equals the selected
                     // grid row's id acts.
-                    foreach (System.Data.DataRow row2 in this.loopDataSet.Sistema.Rows) {
+                    foreach (System.Data.DataRow sys_row in this.loopDataSet.Sistema.Rows) {
                         id = Convert.ToInt16(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
-                        if (Convert.ToInt16(row2[0]) == id) {
+                        if (Convert.ToInt16(sys_row[0]) == id) {
                             ret = Main.state_t.REMOVE;
-                            foreach (System.Data.DataRow row3 in this.loopDataSet.SistemaInterface.Rows) {
-                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) > 1) {
+                            foreach (System.Data.DataRow interface_row in this.loopDataSet.SistemaInterface.Rows) {
+                                if (interface_row[2].ToString() == this.lstequipment.SelectedItem.ToString() && interface_row[0].ToString() == sys_row[0].ToString() && Convert.ToInt16(interface_row[1]) > 1) {
                                     ret = Main.state_t.DECREMENT;
-                                    row3[1] = (Convert.ToInt16(row3[1]) - 1);
+                                    interface_row[1] = (Convert.ToInt16(interface_row[1]) - 1);
                                     break;
                                 }
-                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) == 1) {
-                                    row3.Delete();
+                                if (interface_row[2].ToString() == this.lstequipment.SelectedItem.ToString() && interface_row[0].ToString() == sys_row[0].ToString() && Convert.ToInt16(interface_row[1]) == 1) {
+                                    interface_row.Delete();
                                     break;
                                 }
                             }
@@ -102,16 +102,16 @@ namespace Loop_Calculator
                             // and rebuilds both current columns from the per-unit values, so a
                             // stored total never drifts from count times unit. Example: unit
                             // values 2 and 12.5 with count 2 become count 3, 6 and 37.5.
-                            foreach (System.Data.DataRow row3 in this.loopDataSet.Sirenes.Rows) {
-                                if (Convert.ToInt32(row3[0]) == this.siscol0linha && row3[2].ToString() == this.lstequipment.SelectedItem.ToString())
+                            foreach (System.Data.DataRow sirene_row in this.loopDataSet.Sirenes.Rows) {
+                                if (Convert.ToInt32(sirene_row[0]) == this.siscol0linha && sirene_row[2].ToString() == this.lstequipment.SelectedItem.ToString())
                                 {
                                     // Math.Abs makes a negative count restart from its magnitude
                                     // instead of counting up towards zero.
-                                    short num = Math.Abs( Convert.ToInt16(row3[1]));
-                                    num = (short)(num + 1);
-                                    row3[1] = num;
-                                    row3[3] = (float)Math.Round(num * Convert.ToSingle(row[4]), 2);
-                                    row3[4] = (float)Math.Round(num * Convert.ToSingle(row[5]), 2);
+                                    short quantidade = Math.Abs( Convert.ToInt16(sirene_row[1]));
+                                    quantidade = (short)(quantidade + 1);
+                                    sirene_row[1] = quantidade;
+                                    sirene_row[3] = (float)Math.Round(quantidade * Convert.ToSingle(row[4]), 2);
+                                    sirene_row[4] = (float)Math.Round(quantidade * Convert.ToSingle(row[5]), 2);
                                     break;
                                 }
                             }
@@ -140,11 +140,11 @@ namespace Loop_Calculator
             text1 = this.sistemaDataGridView.CurrentRow.Cells[3].Value.ToString();
             // limpar
             this.system_vars.exceeded_channels = false;
-            foreach (System.Data.DataRow row4 in this.loopDataSet.Painel.Rows)
+            foreach (System.Data.DataRow painel_row in this.loopDataSet.Painel.Rows)
             {
-                Console.WriteLine(row4[0].ToString());
+                Console.WriteLine(painel_row[0].ToString());
                 Console.WriteLine(this.sistemaDataGridView.CurrentRow.Cells[10].Value.ToString());
-                if ((row4[0].ToString() == this.sistemaDataGridView.CurrentRow.Cells[10].Value.ToString()))
+                if ((painel_row[0].ToString() == this.sistemaDataGridView.CurrentRow.Cells[10].Value.ToString()))
                 { 
                     if (this.sistemaBindingSource.Count > 0)
                     {
@@ -167,26 +167,26 @@ namespace Loop_Calculator
                             }
                             // Other panel types cannot take accessories, and message 3 is shown
                             // instead.
-                            if (((row4[16].ToString() == "PANEL") || (row4[16].ToString() == "REPEATER")) || (row4[16].ToString() == "DISPLAY"))
+                            if (((painel_row[16].ToString() == "PANEL") || (painel_row[16].ToString() == "REPEATER")) || (painel_row[16].ToString() == "DISPLAY"))
                             {
-                                foreach (System.Data.DataRow row3 in this.loopDataSet.Sistema.Rows)
+                                foreach (System.Data.DataRow sys_row in this.loopDataSet.Sistema.Rows)
                                 {
                                     id = Convert.ToInt16(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
                                     
                                     // se a linha atualmente seleccionada no Datagrid for igual ao registo na linha atual do dataset do Sistema
-                                    if (Convert.ToInt16(row3[0]) == id)
+                                    if (Convert.ToInt16(sys_row[0]) == id)
                                     {
                                         ret = Main.state_t.ADD_ROW;
                                         // procura na dataset acessorios um registo igual ao dispositivo atual Acessorios
-                                        foreach (System.Data.DataRow row5 in this.loopDataSet.Acessorios.Rows)
+                                        foreach (System.Data.DataRow acessorio_row in this.loopDataSet.Acessorios.Rows)
                                         {
                                             // No break follows a match, so every matching row for
                                             // this system and model is incremented. ret turns
                                             // INCREMENT as soon as one match is found.
-                                            if (row5[2].ToString() == this.lstequipment.SelectedItem.ToString() && row5[0].ToString() == row3[0].ToString())
+                                            if (acessorio_row[2].ToString() == this.lstequipment.SelectedItem.ToString() && acessorio_row[0].ToString() == sys_row[0].ToString())
                                             {
                                                 ret = Main.state_t.INCREMENT;
-                                                row5[1] = (Convert.ToInt16(row5[1]) + 1);
+                                                acessorio_row[1] = (Convert.ToInt16(acessorio_row[1]) + 1);
                                             }
                                         }
                                         // se não existe adiciona nova linha, etc
@@ -386,18 +386,18 @@ namespace Loop_Calculator
                         }
                     }
 
-                    foreach (System.Data.DataRow row2 in this.loopDataSet.Sistema.Rows) {
+                    foreach (System.Data.DataRow sys_row in this.loopDataSet.Sistema.Rows) {
                         id = Convert.ToInt16(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
-                        if (Convert.ToInt16(row2[0]) == id) {
+                        if (Convert.ToInt16(sys_row[0]) == id) {
                             ret = Main.state_t.REMOVE;
-                            foreach (System.Data.DataRow row3 in this.loopDataSet.Acessorios.Rows) {
-                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) > 1) {
+                            foreach (System.Data.DataRow acessorio_row in this.loopDataSet.Acessorios.Rows) {
+                                if (acessorio_row[2].ToString() == this.lstequipment.SelectedItem.ToString() && acessorio_row[0].ToString() == sys_row[0].ToString() && Convert.ToInt16(acessorio_row[1]) > 1) {
                                     ret = Main.state_t.DECREMENT;
-                                    row3[1] = (Convert.ToInt16(row3[1]) - 1);
+                                    acessorio_row[1] = (Convert.ToInt16(acessorio_row[1]) - 1);
                                     break;
                                 }
-                                if (row3[2].ToString() == this.lstequipment.SelectedItem.ToString() && row3[0].ToString() == row2[0].ToString() && Convert.ToInt16(row3[1]) == 1) {
-                                    row3.Delete();
+                                if (acessorio_row[2].ToString() == this.lstequipment.SelectedItem.ToString() && acessorio_row[0].ToString() == sys_row[0].ToString() && Convert.ToInt16(acessorio_row[1]) == 1) {
+                                    acessorio_row.Delete();
                                     break;
                                 }
                             }
@@ -416,10 +416,10 @@ namespace Loop_Calculator
         {
             if (this.sistemaBindingSource.Count > 0)
             {
-                int num;
+                int numlacos;
                 this.panelmain = true;
                 this.mainpanel = this.sistemaDataGridView[3, 0].Value.ToString();
-                num = Convert.ToInt16(this.sistemaDataGridView[2, 0].Value);
+                numlacos = Convert.ToInt16(this.sistemaDataGridView[2, 0].Value);
                 this.btnsirene.Enabled = this.btnacessories.Enabled = this.btninterface.Enabled = this.btnrepeater.Enabled = this.btnpainel.Enabled = true;
                 this.btnmodule.Enabled = this.btnsounder.Enabled = this.btncallpoint.Enabled = this.btndetector.Enabled = false;
                 
@@ -431,7 +431,7 @@ namespace Loop_Calculator
                 if (this.central == 2 && numlacostotal > 96)
                 {
                     this.message(5);
-                    this.numlacostotal -= num;
+                    this.numlacostotal -= numlacos;
                     this.loopDataSet.Sistema.Rows[0].Delete();
                     // The total shows at least two digits: 7 shows as "07" and 12 as "12".
                     if (this.numlacostotal < 10) this.lbltotalacos.Text = "0" + this.numlacostotal.ToString(); else this.lbltotalacos.Text = this.numlacostotal.ToString();
@@ -513,37 +513,37 @@ namespace Loop_Calculator
         /// </summary>
         private void versirenes()
         {
-            float num;
-            float num2;
+            float ialarm_total;
+            float isirenesmax;
             if (this.sistemaBindingSource.Count > 0 && this.sirenesBindingSource.Count > 0)
             {
-                num = 0f;
-                num2 = 0f;
+                ialarm_total = 0f;
+                isirenesmax = 0f;
                 this.sislinha = this.sistemaDataGridView.CurrentRow.Index;
-                System.Data.DataRow row2 = this.loopDataSet.Sistema.Rows[this.sislinha];
+                System.Data.DataRow sys_row = this.loopDataSet.Sistema.Rows[this.sislinha];
 
                 foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows)
                 {
-                    if (row[1].ToString() == row2[3].ToString())
+                    if (row[1].ToString() == sys_row[3].ToString())
                     {
-                        num2 = Convert.ToSingle(row[5]);
+                        isirenesmax = Convert.ToSingle(row[5]);
                         break;
                     }
                 }
-                foreach (System.Data.DataRow row3 in this.loopDataSet.Sirenes.Rows)
+                foreach (System.Data.DataRow sirene_row in this.loopDataSet.Sirenes.Rows)
                 {
-                    if (Convert.ToInt32(row3[0]) == Convert.ToInt32(row2[0])) num = num + Convert.ToSingle(row3[4]);
+                    if (Convert.ToInt32(sirene_row[0]) == Convert.ToInt32(sys_row[0])) ialarm_total = ialarm_total + Convert.ToSingle(sirene_row[4]);
                 }
-                if (num > num2)
+                if (ialarm_total > isirenesmax)
                 {
                     this.errorProvider1.SetIconPadding(this.lblsireneconv, 10);
                     this.errorProvider1.SetError(this.lblsireneconv, textos(Textos.MAX_IALARM, lang));
-                    row2[11] = true;
+                    sys_row[11] = true;
                 }
-                else if (num <= num2)
+                else if (ialarm_total <= isirenesmax)
                 {
                     this.errorProvider1.SetError(this.lblsireneconv, "");
-                    row2[11] = false;
+                    sys_row[11] = false;
                 }
             }
             else
