@@ -135,7 +135,7 @@ namespace Loop_Calculator
                         // The red, read-only row with error text 187 marks the missing main panel
                         // until a new one is chosen.
                         sistemaDataGridView.Rows[0].DefaultCellStyle = new DataGridViewCellStyle { BackColor = Color.Red };
-                        sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                        sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
                         sistemaDataGridView[3, 0].ErrorText = "";
                         sistemaDataGridView.Rows[0].ReadOnly = true;
                         errorProvider1.SetError(lblsireneconv, "");
