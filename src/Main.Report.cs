@@ -459,34 +459,34 @@ namespace Loop_Calculator
                                     // The device rows are taken from the table itself, filtered by
                                     // system id and loop number, not from the binding source. The
                                     // filter above decides only whether the loop block is printed.
-                                    foreach (DataRow row2 in this.loopDataSet.Lacos.Rows)
+                                    foreach (DataRow lacos_row in this.loopDataSet.Lacos.Rows)
                                     {
-                                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && Convert.ToInt16(row2[1]) == conta)
+                                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(lacos_row[0]) && Convert.ToInt16(lacos_row[1]) == conta)
                                         {
-                                            SW.WriteLine(String.Format("{0,-15}{1,-20}{2}", row2[2].ToString(), row2[3].ToString(), row2[4].ToString()));
+                                            SW.WriteLine(String.Format("{0,-15}{1,-20}{2}", lacos_row[2].ToString(), lacos_row[3].ToString(), lacos_row[4].ToString()));
                                         }
                                     }
 
                                     //=============================
                                     //=======RESUMO DA SOLUÇÃO=========
                                     SW.WriteLine();
-                                    foreach (DataRow row2 in this.loopDataSet.Laco.Rows)
+                                    foreach (DataRow laco_row in this.loopDataSet.Laco.Rows)
                                     {
-                                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && Convert.ToInt16(row2[1]) == conta)
+                                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(laco_row[0]) && Convert.ToInt16(laco_row[1]) == conta)
                                         {
                                             // The label index comes from the field seccao, not a
                                             // fixed number. Column 7 of the row chooses between
                                             // the pass and fail texts, and a failure also prints
                                             // the detail held in column 10.
-                                            SW.WriteLine(String.Format("{0,-50}{1}", textos(seccao, lang) + ":", row2[2].ToString()));
-                                            SW.WriteLine(String.Format("{0,-50}{1}", textos(84, lang) + ":", row2[3].ToString()));
+                                            SW.WriteLine(String.Format("{0,-50}{1}", textos(seccao, lang) + ":", laco_row[2].ToString()));
+                                            SW.WriteLine(String.Format("{0,-50}{1}", textos(84, lang) + ":", laco_row[3].ToString()));
                                             SW.Write(String.Format("{0,-50}", textos(167, lang)));
-                                            if (!Convert.ToBoolean(row2[7]))
+                                            if (!Convert.ToBoolean(laco_row[7]))
                                                 SW.WriteLine(textos(168, lang));
-                                            else if (Convert.ToBoolean(row2[7]))
+                                            else if (Convert.ToBoolean(laco_row[7]))
                                             {
                                                 SW.WriteLine(textos(169, lang));
-                                                SW.WriteLine(row2[10].ToString());
+                                                SW.WriteLine(laco_row[10].ToString());
                                             }
                                             SW.WriteLine();
                                         }
@@ -638,19 +638,19 @@ namespace Loop_Calculator
 
                     foreach (DataRow row in this.loopDataSet.Sistema.Rows)
                     {
-                        foreach (DataRow row2 in this.loopDataSet.Sirenes.Rows)
+                        foreach (DataRow sirene_row in this.loopDataSet.Sirenes.Rows)
                         {
-                            if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]))
+                            if (Convert.ToInt32(row[0]) == Convert.ToInt32(sirene_row[0]))
                             {
                                 // A sounder line is written for every SirenesConv row whose part
                                 // matches. The cost is the row's Int16 quantity times the unit
                                 // price in column 7, for example 3 × 12.50 = 37.50.
-                                foreach (DataRow row3 in this.loopDataSet.SirenesConv.Rows)
+                                foreach (DataRow sireneconv_row in this.loopDataSet.SirenesConv.Rows)
                                 {
-                                    if (row2[2].ToString() == row3[2].ToString())
+                                    if (sirene_row[2].ToString() == sireneconv_row[2].ToString())
                                     {
-                                        SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row3[2], row2[1]?.ToString() + " X ", row3[7], Convert.ToInt16(row2[1]) * Convert.ToDecimal(row3[7])));
-                                        aux2 += Convert.ToInt16(row2[1]) * Convert.ToDecimal(row3[7]);
+                                        SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", sireneconv_row[2], sirene_row[1]?.ToString() + " X ", sireneconv_row[7], Convert.ToInt16(sirene_row[1]) * Convert.ToDecimal(sireneconv_row[7])));
+                                        aux2 += Convert.ToInt16(sirene_row[1]) * Convert.ToDecimal(sireneconv_row[7]);
                                     }
                                 }
                             }
@@ -688,31 +688,31 @@ namespace Loop_Calculator
 
                     foreach (DataRow row in this.loopDataSet.Sistema.Rows)
                     {
-                        foreach (DataRow row2 in this.loopDataSet.Acessorios.Rows)
+                        foreach (DataRow acessorio_row in this.loopDataSet.Acessorios.Rows)
                         {
-                            if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]))
+                            if (Convert.ToInt32(row[0]) == Convert.ToInt32(acessorio_row[0]))
                             {
-                                foreach (DataRow row4 in this.loopDataSet.Dispositivos.Rows)
+                                foreach (DataRow dispositivo_row in this.loopDataSet.Dispositivos.Rows)
                                 {
-                                    if (row2[2].ToString() == row4[2].ToString())
+                                    if (acessorio_row[2].ToString() == dispositivo_row[2].ToString())
                                     {
-                                        SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], row2[1]?.ToString() + " X ", row4[7], Convert.ToInt16(row2[1]) * Convert.ToDecimal(row4[7])));
-                                        aux3 += Convert.ToInt16(row2[1]) * Convert.ToDecimal(row4[7]);
+                                        SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], acessorio_row[1]?.ToString() + " X ", dispositivo_row[7], Convert.ToInt16(acessorio_row[1]) * Convert.ToDecimal(dispositivo_row[7])));
+                                        aux3 += Convert.ToInt16(acessorio_row[1]) * Convert.ToDecimal(dispositivo_row[7]);
                                     }
 
                                     // A J-NET-IP accessory also brings in the first Interface row
                                     // whose name contains "QUART". The teste flag means that item
                                     // is added only once with quantity 1, however many J-NET-IP
                                     // rows exist.
-                                    if (row2[2].ToString() == row4[2].ToString() && row2[2].ToString() == "J-NET-IP")
+                                    if (acessorio_row[2].ToString() == dispositivo_row[2].ToString() && acessorio_row[2].ToString() == "J-NET-IP")
                                     {
-                                        foreach (DataRow row5 in this.loopDataSet.Interface.Rows)
+                                        foreach (DataRow interface_row in this.loopDataSet.Interface.Rows)
                                         {
-                                            if (row5[1].ToString().Contains("QUART"))
+                                            if (interface_row[1].ToString().Contains("QUART"))
                                             {
                                                 teste = true;
-                                                qart = row5[1].ToString();
-                                                im20 = Convert.ToDecimal(row5[4]);
+                                                qart = interface_row[1].ToString();
+                                                im20 = Convert.ToDecimal(interface_row[4]);
                                                 break;
                                             }
                                         }
@@ -763,22 +763,22 @@ namespace Loop_Calculator
                     // every system. conta is reset only after a nonzero sum is written, and an
                     // unused device leaves it at 0 anyway.
                     conta = 0;
-                    foreach (DataRow row2 in this.loopDataSet.Dispositivos.Rows)
+                    foreach (DataRow dispositivo_row in this.loopDataSet.Dispositivos.Rows)
                     {
                         foreach (DataRow row in this.loopDataSet.Lacos.Rows)
                         {
-                            if (row2[2].ToString() == row[4].ToString())
+                            if (dispositivo_row[2].ToString() == row[4].ToString())
                                 conta += Convert.ToInt16(row[2]);
                         }
                         if (conta > 0)
                         {
-                            SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row2[2], conta.ToString() + " X ", row2[7], conta * Convert.ToDecimal(row2[7])));
-                            aux4 += conta * Convert.ToDecimal(row2[7]);
+                            SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], conta.ToString() + " X ", dispositivo_row[7], conta * Convert.ToDecimal(dispositivo_row[7])));
+                            aux4 += conta * Convert.ToDecimal(dispositivo_row[7]);
                             // Each GFE-AD or ZEOS device needs a base, so their counts are kept in
                             // num3 and num36. These counts price one base per device below.
-                            if (row2[2].ToString().StartsWith("GFE-AD"))
+                            if (dispositivo_row[2].ToString().StartsWith("GFE-AD"))
                                 num3 += conta;
-                            else if (row2[2].ToString().StartsWith("ZEOS"))
+                            else if (dispositivo_row[2].ToString().StartsWith("ZEOS"))
                                 num36 += conta;
                             conta = 0;
                         }
