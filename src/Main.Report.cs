@@ -16,8 +16,8 @@ namespace Loop_Calculator
             bool teste = false;
             decimal im20;
             im20 = 0;
-            int num36 = 0;
-            int num2 = 0, num3 = 0;
+            int quantidade_zeos = 0;
+            int quantidade_gfe = 0;
             int k;
 
             decimal total;
@@ -32,8 +32,6 @@ namespace Loop_Calculator
             aux3 = 0;
             decimal aux4;
             aux4 = 0;
-            decimal aux5;
-            aux5 = 0;
 
 
             if (!panelmain)
@@ -134,7 +132,6 @@ namespace Loop_Calculator
                         // column 35, like the lines above it.
                         SW.WriteLine(String.Format("{0,-28}{1}", textos(73, lang), "2x12V  " + row[9].ToString()));//cabos
                         SW.Write(String.Format("{0,-35}", textos(167, lang)));
-                        num2++;
 
                         // Only the first Painel row whose name matches this system's panel is
                         // used, because the break ends the search. Without a match, no status text
@@ -775,34 +772,34 @@ namespace Loop_Calculator
                             SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], conta.ToString() + " X ", dispositivo_row[7], conta * Convert.ToDecimal(dispositivo_row[7])));
                             aux4 += conta * Convert.ToDecimal(dispositivo_row[7]);
                             // Each GFE-AD or ZEOS device needs a base, so their counts are kept in
-                            // num3 and num36. These counts price one base per device below.
+                            // quantidade_gfe and quantidade_zeos, which price one base per device below.
                             if (dispositivo_row[2].ToString().StartsWith("GFE-AD"))
-                                num3 += conta;
+                                quantidade_gfe += conta;
                             else if (dispositivo_row[2].ToString().StartsWith("ZEOS"))
-                                num36 += conta;
+                                quantidade_zeos += conta;
                             conta = 0;
                         }
                     }
-                    if (num3 > 0 || num36 > 0)
+                    if (quantidade_gfe > 0 || quantidade_zeos > 0)
                         SW.WriteLine();
                     //------
                     //Caso seja qualquer 'GFE-AD%' escreve a base de detector
-                    if (num3 > 0)
+                    if (quantidade_gfe > 0)
                     {
                         foreach (DataRow row4 in this.loopDataSet.Dispositivos.Rows)
                             if (row4[2].ToString() == "GFE-DETECTOR BASE")
                             {
-                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], num3.ToString() + " X ", row4[7], num3 * Convert.ToDecimal(row4[7])));
-                                aux4 += num3 * Convert.ToDecimal(row4[7]);
+                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], quantidade_gfe.ToString() + " X ", row4[7], quantidade_gfe * Convert.ToDecimal(row4[7])));
+                                aux4 += quantidade_gfe * Convert.ToDecimal(row4[7]);
                             }
                     }
-                    if (num36 > 0)
+                    if (quantidade_zeos > 0)
                     {
                         foreach (DataRow row4 in this.loopDataSet.Dispositivos.Rows)
                             if (row4[2].ToString() == "ZEOS-BASE")
                             {
-                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], num36.ToString() + " X ", row4[7], num36 * Convert.ToDecimal(row4[7])));
-                                aux4 += num36 * Convert.ToDecimal(row4[7]);
+                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], quantidade_zeos.ToString() + " X ", row4[7], quantidade_zeos * Convert.ToDecimal(row4[7])));
+                                aux4 += quantidade_zeos * Convert.ToDecimal(row4[7]);
                             }
                     }
                     SW.WriteLine();
