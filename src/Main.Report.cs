@@ -498,7 +498,7 @@ namespace Loop_Calculator
                 }
                 //---------------PRICE--------------------------
 
-                if (orca == true)
+                if (orca)
                 {
                     // The quote is built only when budgeting is switched on. Each group keeps its
                     // own subtotal (aux to aux4), and these are added together into the final
@@ -957,12 +957,12 @@ namespace Loop_Calculator
         {
             // Clicking flips the check mark and the orca flag together, so the menu item always
             // shows whether the quote section is included.
-            if (budgetToolStripMenuItem.Checked == false)
+            if (!budgetToolStripMenuItem.Checked)
             {
                 budgetToolStripMenuItem.Checked = true;
                 orca = true;
             }
-            else if (budgetToolStripMenuItem.Checked == true)
+            else if (budgetToolStripMenuItem.Checked)
             {
                 budgetToolStripMenuItem.Checked = false;
                 orca = false;
