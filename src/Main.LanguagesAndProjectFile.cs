@@ -75,7 +75,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -135,7 +135,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -195,7 +195,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -255,7 +255,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -315,7 +315,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -375,7 +375,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -435,7 +435,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")
@@ -495,7 +495,7 @@ namespace Loop_Calculator
 
                     } else {
                         if (sistemaDataGridView[3, 0].Value.ToString() == "")
-                            sistemaDataGridView.Rows[0].ErrorText = textos(187, lang);
+                            sistemaDataGridView.Rows[0].ErrorText = textos(Textos.SYSTEM_DATA_ERROR, lang);
 
                         for (int i = 0; i < sistemaBindingSource.Count; i++) {
                             if (sistemaDataGridView[3, i].ErrorText != "")

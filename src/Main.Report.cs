@@ -155,7 +155,7 @@ namespace Loop_Calculator
                                     if (Convert.ToBoolean(row[10]))
                                         SW.WriteLine(textos(122, lang) + row2[9].ToString() + "A");
                                     if (Convert.ToBoolean(row[11]))
-                                        SW.WriteLine(textos(121, lang));
+                                        SW.WriteLine(textos(Textos.MAX_IALARM, lang));
                                     if (Convert.ToBoolean(row[12]))
                                         SW.WriteLine(textos(123, lang));
                                 }
