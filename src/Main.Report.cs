@@ -786,20 +786,20 @@ namespace Loop_Calculator
                     //Caso seja qualquer 'GFE-AD%' escreve a base de detector
                     if (quantidade_gfe > 0)
                     {
-                        foreach (DataRow row4 in this.loopDataSet.Dispositivos.Rows)
-                            if (row4[2].ToString() == "GFE-DETECTOR BASE")
+                        foreach (DataRow dispositivo_row in this.loopDataSet.Dispositivos.Rows)
+                            if (dispositivo_row[2].ToString() == "GFE-DETECTOR BASE")
                             {
-                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], quantidade_gfe.ToString() + " X ", row4[7], quantidade_gfe * Convert.ToDecimal(row4[7])));
-                                aux4 += quantidade_gfe * Convert.ToDecimal(row4[7]);
+                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], quantidade_gfe.ToString() + " X ", dispositivo_row[7], quantidade_gfe * Convert.ToDecimal(dispositivo_row[7])));
+                                aux4 += quantidade_gfe * Convert.ToDecimal(dispositivo_row[7]);
                             }
                     }
                     if (quantidade_zeos > 0)
                     {
-                        foreach (DataRow row4 in this.loopDataSet.Dispositivos.Rows)
-                            if (row4[2].ToString() == "ZEOS-BASE")
+                        foreach (DataRow dispositivo_row in this.loopDataSet.Dispositivos.Rows)
+                            if (dispositivo_row[2].ToString() == "ZEOS-BASE")
                             {
-                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row4[2], quantidade_zeos.ToString() + " X ", row4[7], quantidade_zeos * Convert.ToDecimal(row4[7])));
-                                aux4 += quantidade_zeos * Convert.ToDecimal(row4[7]);
+                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], quantidade_zeos.ToString() + " X ", dispositivo_row[7], quantidade_zeos * Convert.ToDecimal(dispositivo_row[7])));
+                                aux4 += quantidade_zeos * Convert.ToDecimal(dispositivo_row[7]);
                             }
                     }
                     SW.WriteLine();
