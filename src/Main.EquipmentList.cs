@@ -50,7 +50,7 @@ namespace Loop_Calculator
         {
             // Over the first tab with the workspace open, the tooltip is cleared. Everywhere else
             // it shows text 112 in the current language.
-            if (workspace == true && tabulador.SelectedIndex == 0)
+            if (workspace && tabulador.SelectedIndex == 0)
                 toolTip1.SetToolTip(lstequipment, "");
             else
                 toolTip1.SetToolTip(lstequipment, textos(112, lang));
@@ -73,7 +73,7 @@ namespace Loop_Calculator
                     // Only one panel is allowed, and a second one shows message 26.
                     if (panelmain)
                         message(26);
-                    else if (panelmain == false && tabulador.TabCount == 2)
+                    else if (!panelmain && tabulador.TabCount == 2)
                     {
                         // The third tab is added only while there are exactly two tabs, so it
                         // appears once. It is added before the panel is inserted and the limits
