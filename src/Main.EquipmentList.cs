@@ -19,12 +19,10 @@ namespace Loop_Calculator
         /// Método que habilita ou desabilita os botões da área de inclusão de equipamentos e módulos
         /// </summary>
         private void enable_loop_buttons() {
-            bool state = false;
-
             // The five system-level buttons (panel, repeater, interface, siren, accessory) are
-            // disabled. The next line enables the four loop-device buttons and leaves state true.
-            btnpainel.Enabled = btnrepeater.Enabled = btninterface.Enabled = btnsirene.Enabled = btnacessories.Enabled = state;
-            btndetector.Enabled = btncallpoint.Enabled = btnsounder.Enabled = btnmodule.Enabled = state = true;
+            // disabled. The next line enables the four loop-device buttons.
+            btnpainel.Enabled = btnrepeater.Enabled = btninterface.Enabled = btnsirene.Enabled = btnacessories.Enabled = false;
+            btndetector.Enabled = btncallpoint.Enabled = btnsounder.Enabled = btnmodule.Enabled = true;
             EventArgs e = new EventArgs();
 
             // Re-runs the click handler of the button that matches last_inserted_device_type, so
