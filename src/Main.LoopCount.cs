@@ -16,8 +16,8 @@ namespace Loop_Calculator
         /// index differ, so a rule change has to be made in all thirteen cases. The method never
         /// restores the earlier filter, so it leaves lacosBindingSource filtered to loop l+1 of
         /// system siscol0linha. verexcessos and calcularcorrentelaco run after the switch, once the
-        /// counts for l are final. They also run for an l that no case handles; the reset leaves
-        /// that loop's counters at zero, provided the arrays reach index l.
+        /// counts for l are final. They never run for an l that no case handles: the counter arrays
+        /// hold only the 13 loops, so the reset throws for such an l first.
         /// </summary>
         private void verdispositivos(int l)
         {
