@@ -157,30 +157,30 @@ namespace Loop_Calculator
             // Stores the result in the Laco table row for this panel and loop. Column 7 marks the
             // loop as failing and column 10 keeps the message; l is zero-based, while column 1
             // holds 1-based loop numbers.
-            if (imgwrong.Visible == true)
+            if (imgwrong.Visible)
             {
                 // In a workspace the panel id is taken from the selected system grid row. This
                 // needs a current row, otherwise CurrentRow is null.
-                if (workspace == true)
+                if (workspace)
                     siscol0linha = System.Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
                 foreach (System.Data.DataRow o in loopDataSet.Laco.Rows)
                 {
                     if (System.Convert.ToInt32(o[0]) == siscol0linha && System.Convert.ToInt16(o[1]) == (l + 1))
                     {
-                        o[7] = System.Convert.ToBoolean(true);
+                        o[7] = true;
                         o[10] = txtcomentlaco.Text;
                     }
                 }
             }
-            else if (imgright.Visible == true)
+            else if (imgright.Visible)
             {
-                if (workspace == true)
+                if (workspace)
                     siscol0linha = System.Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
                 foreach (System.Data.DataRow p in loopDataSet.Laco.Rows)
                 {
                     if (System.Convert.ToInt32(p[0]) == siscol0linha && System.Convert.ToInt16(p[1]) == (l + 1))
                     {
-                        p[7] = System.Convert.ToBoolean(false);
+                        p[7] = false;
                         p[10] = "";
                     }
                 }
@@ -578,7 +578,7 @@ namespace Loop_Calculator
         /// </summary>
         private void fileToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (workspace == false)
+            if (!workspace)
             {
                 newToolStripMenuItem1.Visible = false;
                 openToolStripMenuItem1.Visible = false;
@@ -589,7 +589,7 @@ namespace Loop_Calculator
                 printPreviewToolStripMenuItem1.Visible = false;
                 toolStripSeparator3.Visible = false;
             }
-            else if (workspace == true && central != 0)
+            else if (workspace && central != 0)
             {
                 newToolStripMenuItem1.Visible = true;
                 openToolStripMenuItem1.Visible = true;
@@ -600,7 +600,7 @@ namespace Loop_Calculator
                 printPreviewToolStripMenuItem1.Visible = true;
                 toolStripSeparator3.Visible = true;
             }
-            else if (workspace == true && central == 0)
+            else if (workspace && central == 0)
             {
                 newToolStripMenuItem1.Visible = false;
                 openToolStripMenuItem1.Visible = true;
