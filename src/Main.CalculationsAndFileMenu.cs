@@ -435,44 +435,44 @@ namespace Loop_Calculator
                 alarmtotal = 0;
                 quistotal = 0;
                 bateriatotal = 0;
-                foreach (System.Data.DataRow linha1 in loopDataSet.Sistema.Rows)
+                foreach (System.Data.DataRow sistema in loopDataSet.Sistema.Rows)
                 {
                     // Panel 1 supplies the auxiliary current and both times. The alarm time is
                     // stored in minutes, so dividing by 60 gives hours, for example 30 becomes
                     // 0.5.
-                    if (System.Convert.ToInt16(linha1[0]) == 1)
+                    if (System.Convert.ToInt16(sistema[0]) == 1)
                     {
-                        panelauxparc = System.Convert.ToSingle(linha1[6]);
-                        timemanut = System.Convert.ToSingle(linha1[7]);
-                        timealarme = System.Convert.ToSingle((linha1[8]))/60;
+                        panelauxparc = System.Convert.ToSingle(sistema[6]);
+                        timemanut = System.Convert.ToSingle(sistema[7]);
+                        timealarme = System.Convert.ToSingle((sistema[8]))/60;
                     }
-                    quistotalparc += System.Convert.ToSingle(linha1[4]);
-                    alarmtotalparc += System.Convert.ToSingle(linha1[5]);
+                    quistotalparc += System.Convert.ToSingle(sistema[4]);
+                    alarmtotalparc += System.Convert.ToSingle(sistema[5]);
                 }
-                foreach (System.Data.DataRow linha2 in loopDataSet.Laco.Rows)
+                foreach (System.Data.DataRow laco in loopDataSet.Laco.Rows)
                 {
                     // Only loops of the current panel, siscol0linha, are summed into the loop
                     // currents.
-                    if (System.Convert.ToInt32(linha2[0]) == siscol0linha)
+                    if (System.Convert.ToInt32(laco[0]) == siscol0linha)
                     {
-                        quisloopt += System.Convert.ToSingle(linha2[8]);
-                        alarmloopt += System.Convert.ToSingle(linha2[9]);
+                        quisloopt += System.Convert.ToSingle(laco[8]);
+                        alarmloopt += System.Convert.ToSingle(laco[9]);
                     }
                 }
-                foreach (System.Data.DataRow linha in loopDataSet.Sistema.Rows)
+                foreach (System.Data.DataRow sistema in loopDataSet.Sistema.Rows)
                 {
-                    foreach (System.Data.DataRow linha3 in loopDataSet.SistemaInterface.Rows)
+                    foreach (System.Data.DataRow sistema_interface in loopDataSet.SistemaInterface.Rows)
                     {
-                        if (siscol0linha == System.Convert.ToInt16(linha[0]) && System.Convert.ToInt16(linha[0]) == System.Convert.ToInt16(linha3[0]))
+                        if (siscol0linha == System.Convert.ToInt16(sistema[0]) && System.Convert.ToInt16(sistema[0]) == System.Convert.ToInt16(sistema_interface[0]))
                         {
                             // Interface current is the unit current (column 3) times the quantity
                             // (column 1). Interfaces on the current panel go into quisintermain
                             // and those on other panels into quisinterep.
-                            quisintermain += (System.Convert.ToSingle(linha3[3]) * System.Convert.ToSingle(linha3[1]));
+                            quisintermain += (System.Convert.ToSingle(sistema_interface[3]) * System.Convert.ToSingle(sistema_interface[1]));
                         }
-                        else if (siscol0linha != System.Convert.ToInt16(linha[0]) && System.Convert.ToInt16(linha[0]) == System.Convert.ToInt16(linha3[0]))
+                        else if (siscol0linha != System.Convert.ToInt16(sistema[0]) && System.Convert.ToInt16(sistema[0]) == System.Convert.ToInt16(sistema_interface[0]))
                         {
-                            quisinterep += (System.Convert.ToSingle(linha3[3]) * System.Convert.ToSingle(linha3[1]));
+                            quisinterep += (System.Convert.ToSingle(sistema_interface[3]) * System.Convert.ToSingle(sistema_interface[1]));
                         }
                     }
                 }
@@ -483,10 +483,10 @@ namespace Loop_Calculator
                     quissounderparc += System.Convert.ToSingle(sirenesDataGridView[3, o].Value);
                     alarmsounderparc += System.Convert.ToSingle(sirenesDataGridView[4, o].Value);
                 }
-                foreach (System.Data.DataRow linha4 in loopDataSet.Acessorios.Rows)
+                foreach (System.Data.DataRow acessorio in loopDataSet.Acessorios.Rows)
                 {
-                    iquismpx += System.Convert.ToSingle(linha4[3]) * System.Convert.ToSingle(linha4[1]);
-                    ialarmmpx += System.Convert.ToSingle(linha4[4]) * System.Convert.ToSingle(linha4[1]);
+                    iquismpx += System.Convert.ToSingle(acessorio[3]) * System.Convert.ToSingle(acessorio[1]);
+                    ialarmmpx += System.Convert.ToSingle(acessorio[4]) * System.Convert.ToSingle(acessorio[1]);
                 }
                 quisinterface = quisintermain + quisinterep;
                 quistotal += System.Convert.ToSingle(Math.Round((quisloopt + quistotalparc + quisinterface + quissounderparc + panelauxparc + iquismpx), 2));
