@@ -311,13 +311,13 @@ namespace Loop_Calculator
                     label2.Text = (Math.Round((resistividade * (length[l] / secao[l])), 2)).ToString();
                 }
                 lblcomp.Text = (length[l]).ToString();
-                foreach (System.Data.DataRow q in loopDataSet.Laco.Rows)
+                foreach (System.Data.DataRow laco in loopDataSet.Laco.Rows)
                 {
-                    if (System.Convert.ToInt32(q[0]) == siscol0linha && System.Convert.ToInt16(q[1]) == (l + 1))
+                    if (System.Convert.ToInt32(laco[0]) == siscol0linha && System.Convert.ToInt16(laco[1]) == (l + 1))
                     {
                         // The length is saved as Int16 in column 3 of the loop's Laco row, which
                         // drops the fractional part.
-                        q[3] = System.Convert.ToInt16(length[l]);
+                        laco[3] = System.Convert.ToInt16(length[l]);
                     }
                 }
                 colocarimagem(l);
@@ -337,22 +337,22 @@ namespace Loop_Calculator
         private void calcularcorrentelaco(int l)
         {
             quisloop[l] = alarmloop[l] = 0;
-            foreach (System.Data.DataRow r in loopDataSet.Lacos.Rows)
+            foreach (System.Data.DataRow dispositivo in loopDataSet.Lacos.Rows)
             {
-                if (System.Convert.ToInt32(r[0]) == siscol0linha && System.Convert.ToInt16(r[1]) == (l + 1))
+                if (System.Convert.ToInt32(dispositivo[0]) == siscol0linha && System.Convert.ToInt16(dispositivo[1]) == (l + 1))
                 {
-                    quisloop[l] += System.Convert.ToInt16(r[2]) * System.Convert.ToSingle(r[5]);
-                    alarmloop[l] += System.Convert.ToInt16(r[2]) * System.Convert.ToSingle(r[6]);
+                    quisloop[l] += System.Convert.ToInt16(dispositivo[2]) * System.Convert.ToSingle(dispositivo[5]);
+                    alarmloop[l] += System.Convert.ToInt16(dispositivo[2]) * System.Convert.ToSingle(dispositivo[6]);
                 }
             }
             cond[0] = quisloop[l] > loop_iquis_max;
             cond[1] = alarmloop[l] > loop_ialarm_max;
-            foreach (System.Data.DataRow q in loopDataSet.Laco.Rows)
+            foreach (System.Data.DataRow laco in loopDataSet.Laco.Rows)
             {
-                if (System.Convert.ToInt32(q[0]) == siscol0linha && System.Convert.ToInt16(q[1]) == (l + 1))
+                if (System.Convert.ToInt32(laco[0]) == siscol0linha && System.Convert.ToInt16(laco[1]) == (l + 1))
                 {
-                    q[8] = quisloop[l];
-                    q[9] = alarmloop[l];
+                    laco[8] = quisloop[l];
+                    laco[9] = alarmloop[l];
                 }
             }
             actualizargrupolaco(l);
