@@ -448,11 +448,11 @@ namespace Loop_Calculator
             combo2 = false;
             rdButtom1.Checked = true;
             cmbseccao.Items.Clear();
-            this.cmbseccao.Items.Add((object)"0,5");
-            this.cmbseccao.Items.Add((object)"0,8");
-            this.cmbseccao.Items.Add((object)"1");
-            this.cmbseccao.Items.Add((object)"1,5");
-            this.cmbseccao.Items.Add((object)"2,5");
+            this.cmbseccao.Items.Add("0,5");
+            this.cmbseccao.Items.Add("0,8");
+            this.cmbseccao.Items.Add("1");
+            this.cmbseccao.Items.Add("1,5");
+            this.cmbseccao.Items.Add("2,5");
             // Index 4 selects "2,5". The seccao value set next goes with that choice; it is a
             // number, not a section in mm².
             this.cmbseccao.SelectedIndex = 4;
