@@ -414,8 +414,7 @@ namespace Loop_Calculator
             {
                 if (tabulador.SelectedIndex == (int)state_t.LOOP_TAB)
                 {
-                    DataGridViewCellEventArgs ce = new DataGridViewCellEventArgs(3, linha);
-                    sistemaDataGridView1_CellClick(sender, ce);
+                    sistemaDataGridView1_CellClick(sender, new DataGridViewCellEventArgs(3, linha));
                 }
                 prtprev = false;
             }
