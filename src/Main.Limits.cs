@@ -218,8 +218,8 @@ namespace Loop_Calculator
                 // is not sorted or filtered differently from the table.
                 int id_actual = Convert.ToInt16(loopDataSet.Sistema[sistemaDataGridView.CurrentCell.RowIndex][0]);
                 lblselectedpanel.Text = loopDataSet.Sistema[sistemaDataGridView.CurrentCell.RowIndex][3].ToString();
-                // Row 0 of Painel provides the default aux I/O limit used until a panel match
-                // replaces it.
+                // Row 0 of Painel's aux I/O limit is read here, but reset_vars in the loop below
+                // sets it back to 0 before any panel is matched, so the checks never use it.
                 system_vars.limit_ioaux = Convert.ToInt16(loopDataSet.Painel.Rows[0][6]);
 
                 foreach (DataRow sistema in loopDataSet.Sistema.Rows)
