@@ -299,8 +299,8 @@ namespace Loop_Calculator
                     {
                         length[l] = i;
                         // Total resistance is the cable resistance plus 2·rescon for every device
-                        // and 2 × 0.015 for every isolator. For example, resistividade 0.0175,
-                        // 1000 m at 1.5 gives 11.67, before the device and isolator terms.
+                        // and 2 × 0.015 for every isolator. For example, resistividade 0.0172,
+                        // 1000 m at 1.5 gives 11.47, before the device and isolator terms.
                         resoma[l] = resistividade * (i / secao[l]) + (2 * rescon) * distotalloop[l] + isolador2[l] * 2 * (float)(0.015);
                         // alarmloop is in mA, so it is divided by 1000 to get amps. With 500 mA
                         // the total resistance must be 10 Ω or less to stay within 5 V.
