@@ -28,10 +28,10 @@ namespace Loop_Calculator
                     {
                         if (sirenesLinha[2].ToString() == sirenesDataGridView[2, e.RowIndex].Value.ToString())
                         {
-                            int quan1 = Math.Abs(Convert.ToInt16(sirenesDataGridView[1, e.RowIndex].Value));
-                            sirenesDataGridView[3, e.RowIndex].Value = Math.Round(quan1 * Convert.ToSingle(sirenesLinha[4]), 2);
+                            int quantidade = Math.Abs(Convert.ToInt16(sirenesDataGridView[1, e.RowIndex].Value));
+                            sirenesDataGridView[3, e.RowIndex].Value = Math.Round(quantidade * Convert.ToSingle(sirenesLinha[4]), 2);
 
-                            sirenesDataGridView[4, e.RowIndex].Value = Math.Round(quan1 * Convert.ToSingle(sirenesLinha[5]), 2);
+                            sirenesDataGridView[4, e.RowIndex].Value = Math.Round(quantidade * Convert.ToSingle(sirenesLinha[5]), 2);
 
                             break;
                         }
@@ -107,8 +107,8 @@ namespace Loop_Calculator
                     {
                         if (acessoriosLinha[2].ToString() == acessoriosDataGridView[2, e.RowIndex].Value.ToString())
                         {
-                            int quan1 = Math.Abs(Convert.ToInt16(acessoriosDataGridView[1, e.RowIndex].Value));
-                            if (quan1 > Convert.ToInt16(acessoriosLinha[3]))
+                            int quantidade = Math.Abs(Convert.ToInt16(acessoriosDataGridView[1, e.RowIndex].Value));
+                            if (quantidade > Convert.ToInt16(acessoriosLinha[3]))
                             {
                                 acessoriosDataGridView[1, e.RowIndex].Value = Convert.ToInt16(acessoriosLinha[3]);
                                 acessoriosDataGridView[3, e.RowIndex].Value = Math.Round(Convert.ToSingle(acessoriosLinha[4]), 2);
@@ -116,7 +116,7 @@ namespace Loop_Calculator
                                 break;
                             }
 
-                            else if (!(quan1 > Convert.ToInt16(acessoriosLinha[3])))
+                            else if (!(quantidade > Convert.ToInt16(acessoriosLinha[3])))
                             {
                                 acessoriosDataGridView[3, e.RowIndex].Value = Math.Round(Convert.ToSingle(acessoriosLinha[4]), 2);
                                 acessoriosDataGridView[4, e.RowIndex].Value = Math.Round(Convert.ToSingle(acessoriosLinha[5]), 2);
@@ -188,14 +188,14 @@ namespace Loop_Calculator
                 lacoscopy = loopDataSet.Lacos.Clone();
                 lacocopy = loopDataSet.Laco.Clone();
 
-                foreach (System.Data.DataRow linha in loopDataSet.Lacos.Rows)
+                foreach (System.Data.DataRow lacosLinha in loopDataSet.Lacos.Rows)
                 {
-                    if (Convert.ToInt32(linha[0]) == siscol0linha && Convert.ToInt16(linha[1]) == tabLacos.SelectedIndex + 1) lacoscopy.ImportRow(linha);
+                    if (Convert.ToInt32(lacosLinha[0]) == siscol0linha && Convert.ToInt16(lacosLinha[1]) == tabLacos.SelectedIndex + 1) lacoscopy.ImportRow(lacosLinha);
                 }
 
-                foreach (System.Data.DataRow linha1 in loopDataSet.Laco.Rows)
+                foreach (System.Data.DataRow lacoLinha in loopDataSet.Laco.Rows)
                 {
-                    if (Convert.ToInt32(linha1[0]) == siscol0linha && Convert.ToInt16(linha1[1]) == tabLacos.SelectedIndex + 1) lacocopy.ImportRow(linha1);
+                    if (Convert.ToInt32(lacoLinha[0]) == siscol0linha && Convert.ToInt16(lacoLinha[1]) == tabLacos.SelectedIndex + 1) lacocopy.ImportRow(lacoLinha);
                 }
                 tablaco = true;
             }
