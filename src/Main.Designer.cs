@@ -56,7 +56,7 @@ namespace Loop_Calculator
 
                 if (sirenesBindingSource.Count > 0)
                 {
-                    mensage = mensagem(1, " " + sirenesDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
+                    mensage = mensagem(Mensagens.REMOVE, " " + sirenesDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
 
                     if (mensage == 0)
                     {
@@ -78,7 +78,7 @@ namespace Loop_Calculator
 
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + sirenesDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + sirenesDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?";
                     contextMenuStrip1.Show(System.Windows.Forms.Control.MousePosition);
                 }
             }
@@ -154,7 +154,7 @@ namespace Loop_Calculator
             {
                 if (acessoriosBindingSource.Count > 0)
                 {
-                    mensage = mensagem(1, " " + acessoriosDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
+                    mensage = mensagem(Mensagens.REMOVE, " " + acessoriosDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
 
                     if (mensage == 0)
                     {
@@ -173,7 +173,7 @@ namespace Loop_Calculator
 
                 if (e.Button == System.Windows.Forms.MouseButtons.Right)
                 {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + acessoriosDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + acessoriosDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?";
                     contextMenuStrip1.Show(System.Windows.Forms.Control.MousePosition);
                 }
             }
