@@ -23,7 +23,7 @@ namespace Loop_Calculator {
                         siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
 
                     // The prompt shows column 4 of this grid's current row followed by " ?".
-                    mensage = mensagem(1, Convert.ToString($" {laco9dataGridView.CurrentRow.Cells[4].Value} ?"));
+                    mensage = mensagem(Mensagens.REMOVE, $" {laco9dataGridView.CurrentRow.Cells[4].Value} ?");
                     // The code takes a return value of 0 from mensagem as the user's confirmation.
                     // Any other value skips the delete and leaves altera unchanged.
                     if (mensage == 0) {
@@ -94,7 +94,7 @@ namespace Loop_Calculator {
                     else if ( workspace )
                         siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
 
-                    mensage = mensagem(1, Convert.ToString($" {laco10dataGridView.CurrentRow.Cells[4].Value} ?"));
+                    mensage = mensagem(Mensagens.REMOVE, $" {laco10dataGridView.CurrentRow.Cells[4].Value} ?");
                     if (mensage == 0) {
                         lacosBindingSource.RemoveCurrent();
                         if (lacosBindingSource.Count == 0) {
@@ -139,7 +139,7 @@ namespace Loop_Calculator {
                     else if ( workspace )
                         siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
 
-                    mensage = mensagem(1, Convert.ToString($" {laco11dataGridView.CurrentRow.Cells[4].Value} ?"));
+                    mensage = mensagem(Mensagens.REMOVE, $" {laco11dataGridView.CurrentRow.Cells[4].Value} ?");
                     if (mensage == 0) {
                         lacosBindingSource.RemoveCurrent();
                         if (lacosBindingSource.Count == 0) {
@@ -185,7 +185,7 @@ namespace Loop_Calculator {
                     else if ( workspace )
                         siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
 
-                    mensage = mensagem(1, Convert.ToString($" {laco12dataGridView.CurrentRow.Cells[4].Value} ?"));
+                    mensage = mensagem(Mensagens.REMOVE, $" {laco12dataGridView.CurrentRow.Cells[4].Value} ?");
                     if (mensage == 0) {
                         lacosBindingSource.RemoveCurrent();
                         if (lacosBindingSource.Count == 0) {
@@ -231,7 +231,7 @@ namespace Loop_Calculator {
                     else if ( workspace )
                         siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
 
-                    mensage = mensagem(1, Convert.ToString($" {laco13dataGridView.CurrentRow.Cells[4].Value} ?"));
+                    mensage = mensagem(Mensagens.REMOVE, $" {laco13dataGridView.CurrentRow.Cells[4].Value} ?");
                     if (mensage == 0) {
                         lacosBindingSource.RemoveCurrent();
                         if (lacosBindingSource.Count == 0) {
@@ -322,7 +322,7 @@ namespace Loop_Calculator {
                     // The menu caption is text 125, then column 4 of the current row, then " ?".
                     // It is rebuilt on every right click, so it always names the row that is
                     // current at that moment.
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco1dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco1dataGridView.CurrentRow.Cells[4].Value + " ?";
                     // MousePosition is in screen coordinates, which is what
                     // ContextMenuStrip.Show(Point) expects.
                     contextMenuStrip1.Show(MousePosition);
@@ -335,7 +335,7 @@ namespace Loop_Calculator {
                 // Loop 2 gives 5.
                 tabela = 5;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco2dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco2dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -345,7 +345,7 @@ namespace Loop_Calculator {
             if (laco3dataGridView.Rows.Count > 0) {
                 tabela = 6;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco3dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco3dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -355,7 +355,7 @@ namespace Loop_Calculator {
             if (laco4dataGridView.Rows.Count > 0) {
                 tabela = 7;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco4dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco4dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -365,7 +365,7 @@ namespace Loop_Calculator {
             if (laco5dataGridView.Rows.Count > 0) {
                 tabela = 8;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco5dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco5dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -375,7 +375,7 @@ namespace Loop_Calculator {
             if (laco6dataGridView.Rows.Count > 0) {
                 tabela = 9;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco6dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco6dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -385,7 +385,7 @@ namespace Loop_Calculator {
             if (laco7dataGridView.Rows.Count > 0) {
                 tabela = 10;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco7dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco7dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -395,7 +395,7 @@ namespace Loop_Calculator {
             if (laco8dataGridView.Rows.Count > 0) {
                 tabela = 11;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco8dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco8dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -405,7 +405,7 @@ namespace Loop_Calculator {
             if (laco9dataGridView.Rows.Count > 0) {
                 tabela = 12;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco9dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco9dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -415,7 +415,7 @@ namespace Loop_Calculator {
             if (laco10dataGridView.Rows.Count > 0) {
                 tabela = 13;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco10dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco10dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -425,7 +425,7 @@ namespace Loop_Calculator {
             if (laco11dataGridView.Rows.Count > 0) {
                 tabela = 14;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco11dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco11dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -435,7 +435,7 @@ namespace Loop_Calculator {
             if (laco12dataGridView.Rows.Count > 0) {
                 tabela = 15;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco12dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco12dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
                 }
             }
@@ -446,7 +446,7 @@ namespace Loop_Calculator {
                 // Loop 13 gives 16, the highest value.
                 tabela = 16;
                 if (e.Button == MouseButtons.Right) {
-                    deleteToolStripMenuItem.Text = textos(125, lang) + laco13dataGridView.CurrentRow.Cells[4].Value + " ?";
+                    deleteToolStripMenuItem.Text = textos(Textos.REMOVE, lang) + laco13dataGridView.CurrentRow.Cells[4].Value + " ?";
                     contextMenuStrip1.Show(MousePosition);
 
                 }
