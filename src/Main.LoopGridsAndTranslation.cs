@@ -45,9 +45,9 @@ namespace Loop_Calculator {
                             pnlloopinfo.Enabled = panelres.Enabled = false;
                             // The assignment stores text 136 in backup as well as in the comment
                             // box.
-                            txtcomentlaco.Text = Convert.ToString(backup = textos(136, lang));
-                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = Convert.ToString("0");
-                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = Convert.ToString("0");
+                            txtcomentlaco.Text = backup = textos(136, lang);
+                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = "0";
+                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
@@ -105,9 +105,9 @@ namespace Loop_Calculator {
                             lblcomp.Text = "2000";
                             txtcomentlaco.Clear();
                             pnlloopinfo.Enabled = panelres.Enabled = false;
-                            txtcomentlaco.Text = Convert.ToString(backup = textos(136, lang));
-                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = Convert.ToString("0");
-                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = Convert.ToString("0");
+                            txtcomentlaco.Text = backup = textos(136, lang);
+                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = "0";
+                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
@@ -150,9 +150,9 @@ namespace Loop_Calculator {
                             lblcomp.Text = "2000";
                             txtcomentlaco.Clear();
                             pnlloopinfo.Enabled = panelres.Enabled = false;
-                            txtcomentlaco.Text = Convert.ToString(backup = textos(136, lang));
-                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = Convert.ToString("0");
-                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = Convert.ToString("0");
+                            txtcomentlaco.Text = backup = textos(136, lang);
+                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = "0";
+                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
@@ -196,9 +196,9 @@ namespace Loop_Calculator {
                             lblcomp.Text = "2000";
                             txtcomentlaco.Clear();
                             pnlloopinfo.Enabled = panelres.Enabled = false;
-                            txtcomentlaco.Text = Convert.ToString(backup = textos(136, lang));
-                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = Convert.ToString("0");
-                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = Convert.ToString("0");
+                            txtcomentlaco.Text = backup = textos(136, lang);
+                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = "0";
+                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
@@ -242,9 +242,9 @@ namespace Loop_Calculator {
                             lblcomp.Text = "2000";
                             txtcomentlaco.Clear();
                             pnlloopinfo.Enabled = panelres.Enabled = false;
-                            txtcomentlaco.Text = Convert.ToString(backup = textos(136, lang));
-                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = Convert.ToString("0");
-                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = Convert.ToString("0");
+                            txtcomentlaco.Text = backup = textos(136, lang);
+                            txtgrupo4.Text = txtgrupo3.Text = txtgrupo2.Text = txtgrupo1.Text = "0";
+                            txttotins.Text = txtdisloop.Text = txtquisloop.Text = txtalarmloop.Text = "0";
                             txtmissloop.Text = "125";
                             imgright.Visible = true;
                             imgwrong.Visible = false;
@@ -462,7 +462,7 @@ namespace Loop_Calculator {
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             // seccao is used here as a text index, so the third caption follows the section chosen
             // at the moment of the click.
-            var calc = new Calculator(Convert.ToString(textos(81, lang)), Convert.ToString(textos(82, lang)), Convert.ToString(textos(seccao, lang)), Convert.ToString(textos(89, lang)));
+            var calc = new Calculator(textos(81, lang), textos(82, lang), textos(seccao, lang), textos(89, lang));
             // ShowDialog is modal, so the main form takes no input until the dialog closes.
             calc.ShowDialog();
         }
