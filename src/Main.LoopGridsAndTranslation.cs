@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Loop_Calculator {
     public partial class Main : Form {
-        #region sistemaDataGridView_DataError
+        #region laco#dataGridView_KeyUp, laco#dataGridView_DataError
 
         /// <summary>
         /// On the Delete key, this removes the current device from loop 9 after the user confirms.
@@ -454,7 +454,7 @@ namespace Loop_Calculator {
         }
         #endregion
 
-        #region AboutSoftware
+        #region linkLabel1_LinkClicked
         /// <summary>
         /// The link opens the cable length dialog. Its captions are passed in the current language
         /// when the dialog is created.
