@@ -198,11 +198,9 @@ namespace Loop_Calculator {
         //@brief: função para ler os textos do arquivo Alerts_strings
         private string textos(int l, int m)
         {
-            string a = "";
             // Throws if either index is outside the table; a DBNull cell comes back as an empty
             // string.
-            a = dt.Rows[l][m].ToString();
-            return a;
+            return dt.Rows[l][m].ToString();
         }
 
         //@brief; função para abrir mensagens de alerta
