@@ -161,11 +161,11 @@ namespace Loop_Calculator {
                 else if (res == DialogResult.No) mens = 1;
                 else if (res == DialogResult.Cancel) mens = 2;
             }
-            else if(m == 1)
+            else if(m == Mensagens.REMOVE)
             {
                 // n is appended straight after text row 125 with no separator, so any spacing must
                 // come from the table text or from n.
-                res = MessageBox.Show(textos(125, lang) + n , textos(142, lang), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                res = MessageBox.Show(textos(Textos.REMOVE, lang) + n , textos(142, lang), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (res == DialogResult.Yes) mens = 0;
                 else if (res == DialogResult.No) mens = 1;
 
@@ -262,25 +262,25 @@ namespace Loop_Calculator {
                 case 18:
                     // From here the caption comes from row 163 instead of row 142, even where the
                     // icon stays the same.
-                    MessageBox.Show(textos(173, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(173, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
                 case 19:
-                    MessageBox.Show(textos(174, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(174, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
                 case 20:
-                    MessageBox.Show(textos(175, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(175, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
                 case 21:
-                    MessageBox.Show(textos(176, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(176, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
                 case 22:
-                    MessageBox.Show(textos(178, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(178, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
                 case 23:
-                    MessageBox.Show(textos(179, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(179, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
                 case 24:
-                    MessageBox.Show(textos(180, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(textos(180, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
 
                 case 25:
@@ -308,18 +308,18 @@ namespace Loop_Calculator {
                     break;
 
                 case 32:
-                    MessageBox.Show(textos(189, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(textos(189, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
 
                 case 33:
-                    MessageBox.Show(textos(190, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(textos(190, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
 
                 case 34:
-                    MessageBox.Show(textos(191, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(textos(191, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
                 case 35:
-                    MessageBox.Show(textos(170, lang), textos(163, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(textos(170, lang), textos(Textos.ERROR, lang), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
 
             }
