@@ -329,7 +329,7 @@ namespace Loop_Calculator {
         {
             dispositivosTableAdapter.Fill(loopDataSet.Dispositivos);
 
-            string temp;
+            string filtro;
 
             foreach(DataRow row in loopDataSet.Dispositivos.Rows)
             {
@@ -357,7 +357,7 @@ namespace Loop_Calculator {
             dispositivosTableAdapter.Update(loopDataSet.Dispositivos);
             // The filter is lifted while the rows are rewritten and then put back, so the bound
             // view ends with the same filter it had before.
-            temp = lacosBindingSource.Filter;
+            filtro = lacosBindingSource.Filter;
             lacosBindingSource.RemoveFilter();
             // This walks the table itself, not the binding source, so every row is rewritten
             // whatever the filter hides.
@@ -381,7 +381,7 @@ namespace Loop_Calculator {
 
 
             }
-            lacosBindingSource.Filter = temp;
+            lacosBindingSource.Filter = filtro;
         }
 
         private void locstring()
