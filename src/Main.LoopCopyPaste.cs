@@ -791,7 +791,7 @@ namespace Loop_Calculator
         {
             if (e.RowIndex < 0) return;
 
-            int n = 0;
+            int numlacos = 0;
             string nome = sistemaDataGridView1[3, e.RowIndex].Value.ToString();
             siscol0linha = Convert.ToInt32(sistemaDataGridView1[0, e.RowIndex].Value);
             // sistemaDataGridView shares the binding source, so it moves to the same system.
@@ -802,12 +802,12 @@ namespace Loop_Calculator
                 {
                     if (row[1].ToString() == nome)
                     {
-                        n = Convert.ToInt16(row[2]);
+                        numlacos = Convert.ToInt16(row[2]);
                         break;
                     }
                 }
             }
-            colocarlacos(n);
+            colocarlacos(numlacos);
             tabLacos_SelectedIndexChanged(sender, e);
         }
 
@@ -822,12 +822,12 @@ namespace Loop_Calculator
             lacosBindingSource.Filter = "numlaco='" + (tabLacos.SelectedIndex + 1) + "' AND idsistema=" + siscol0linha;
             if (lacosBindingSource.Count > 0)
             {
-                foreach (DataRow i in loopDataSet.Laco.Rows)
+                foreach (DataRow laco_row in loopDataSet.Laco.Rows)
                 {
-                    if (Convert.ToInt32(i[0]) == siscol0linha && Convert.ToInt16(i[1]) == tabLacos.SelectedIndex + 1)
+                    if (Convert.ToInt32(laco_row[0]) == siscol0linha && Convert.ToInt16(laco_row[1]) == tabLacos.SelectedIndex + 1)
                     {
-                        cmbseccao.SelectedItem = Convert.ToSingle(i[2]).ToString();
-                        lblcomp.Text = Convert.ToInt16(i[3]).ToString();
+                        cmbseccao.SelectedItem = Convert.ToSingle(laco_row[2]).ToString();
+                        lblcomp.Text = Convert.ToInt16(laco_row[3]).ToString();
                         break;
                     }
                 }
