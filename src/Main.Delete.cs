@@ -12,8 +12,8 @@ namespace Loop_Calculator
     {
         /// <summary>
         /// Deletes the selected row of the grid identified by tabela: 0 systems, 1 interfaces, 2
-        /// sounders, 3 accessories, 4 to 16 loops 1 to 13. Each branch acts only when mensagem(1,
-        /// ...) returns 0, and sets altera after any confirmed removal.
+        /// sounders, 3 accessories, 4 to 16 loops 1 to 13. Each branch acts only when
+        /// mensagem(Mensagens.REMOVE, ...) returns 0, and sets altera after any confirmed removal.
         /// </summary>
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -24,13 +24,13 @@ namespace Loop_Calculator
                 // skips the confirmation prompt for that placeholder.
                 if (sistemaDataGridView.CurrentRow.Index == 0 && sistemaDataGridView[3, 0].Value.ToString() == "") return;
                 // The prompt is the item name from column 3 wrapped as " name ?".
-                mensage = mensagem(1, " " + sistemaDataGridView.CurrentRow.Cells[3].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + sistemaDataGridView.CurrentRow.Cells[3].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     sislinha = sistemaDataGridView.CurrentRow.Index;
                     // This takes the grid row index as a DataTable row index. It only holds while
                     // the grid shows Sistema rows unsorted, unfiltered and in table order.
-                    DataRow sisconfros = loopDataSet.Sistema.Rows[sislinha];
+                    DataRow sys_row = loopDataSet.Sistema.Rows[sislinha];
                     sirenesBindingSource.MoveFirst();
                     // RemoveCurrent deletes the row at the current position, so each pass shrinks
                     // Count by one. The loop ends only when every row visible through the current
@@ -60,7 +60,7 @@ namespace Loop_Calculator
                     errorProvider1.SetError(lblacessorios, "");
                     // Loops and loop devices are removed only for panels that check_for_psu
                     // accepts, selected by the system id in grid column 0.
-                    if (check_for_psu(sisconfros[3].ToString()))
+                    if (check_for_psu(sys_row[3].ToString()))
                     {
                         siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
                         lacosBindingSource.RemoveFilter();
@@ -89,7 +89,7 @@ namespace Loop_Calculator
                     // total is left unchanged. Convert.ToInt16 throws if column 2 is not numeric.
                     foreach (DataRow rr in loopDataSet.Painel.Rows)
                     {
-                        if (rr[1].ToString() == sisconfros[3].ToString())
+                        if (rr[1].ToString() == sys_row[3].ToString())
                         {
                             numlacostotal -= Convert.ToInt16(rr[2]);
                             // Totals below 10 are shown zero-padded to two digits: 7 becomes "07"
@@ -104,7 +104,7 @@ namespace Loop_Calculator
                     // == 1 means the main panel is the only system. Count == 2 with no main panel
                     // means one other system remains, and the whole Sistema table is cleared
                     // anyway.
-                    if ((sisconfros[3].ToString() == mainpanel && sistemaBindingSource.Count == 1) || (!panelmain && sistemaBindingSource.Count == 2))
+                    if ((sys_row[3].ToString() == mainpanel && sistemaBindingSource.Count == 1) || (!panelmain && sistemaBindingSource.Count == 2))
                     {
                         // With central == 1, tab page 3 goes whenever three tabs are open. With
                         // central == 2, it goes only when a single system is left.
@@ -124,14 +124,14 @@ namespace Loop_Calculator
                         errorProvider1.SetError(lblsireneconv, "");
                         errorProvider1.SetError(lblacessorios, "");
                     }
-                    else if (sisconfros[3].ToString() == mainpanel && sistemaBindingSource.Count > 1)
+                    else if (sys_row[3].ToString() == mainpanel && sistemaBindingSource.Count > 1)
                     {
                         // The reset values are 0, empty name, 0, 24 and 30 for columns 2, 3, 6, 7
                         // and 8. The empty name in column 3 is what the guard at the top of the
                         // method checks.
                         sistemaDataGridView[2, 0].Value = 0; sistemaDataGridView[3, 0].Value = ""; sistemaDataGridView[6, 0].Value = 0;
-                        sistemaDataGridView[7, 0].Value = 24; sistemaDataGridView[8, 0].Value = 30; sisconfros[10] = false;
-                        sisconfros[11] = false; sisconfros[12] = false;
+                        sistemaDataGridView[7, 0].Value = 24; sistemaDataGridView[8, 0].Value = 30; sys_row[10] = false;
+                        sys_row[11] = false; sys_row[12] = false;
                         // The red, read-only row with error text 187 marks the missing main panel
                         // until a new one is chosen.
                         sistemaDataGridView.Rows[0].DefaultCellStyle = new DataGridViewCellStyle { BackColor = Color.Red };
@@ -144,7 +144,7 @@ namespace Loop_Calculator
                         btnpainel_Click(sender, e);
                         if (tabulador.TabCount == 3) tabulador.TabPages.Remove(tabPage3);
                     }
-                    else if (sisconfros[3].ToString() != mainpanel && sistemaBindingSource.Count >= 2) sisconfros.Delete();
+                    else if (sys_row[3].ToString() != mainpanel && sistemaBindingSource.Count >= 2) sys_row.Delete();
 
                     altera = true;
                     if (sistemaBindingSource.Count > 0)
@@ -171,7 +171,7 @@ namespace Loop_Calculator
             {
                 // An interface row is removed on its own. Nothing else is cascaded.
                 siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value);
-                mensage = mensagem(1, " " + sistemaInterfaceDataGridView.CurrentRow.Cells[2].Value + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + sistemaInterfaceDataGridView.CurrentRow.Cells[2].Value + " ?");
                 if (mensage == 0)
                 {
                     sistemaInterfaceBindingSource.RemoveCurrent();
@@ -181,7 +181,7 @@ namespace Loop_Calculator
             }
             else if (tabela == 2)//sirenes
             {
-                mensage = mensagem(1, " " + sirenesDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + sirenesDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     sirenesBindingSource.RemoveCurrent();
@@ -194,7 +194,7 @@ namespace Loop_Calculator
             }
             else if (tabela == 3)//acessorios
             {
-                mensage = mensagem(1, " " + acessoriosDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + acessoriosDataGridView.CurrentRow.Cells[2].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     acessoriosBindingSource.RemoveCurrent();
@@ -208,7 +208,7 @@ namespace Loop_Calculator
                 // selected system's column 0.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
                 // Column 4 of each loop grid holds the device name used in the prompt.
-                mensage = mensagem(1, " " + laco1dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco1dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -251,7 +251,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco2 uses verdispositivos index 1.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco2dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco2dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -282,7 +282,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco3 uses verdispositivos index 2.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco3dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco3dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -313,7 +313,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco4 uses verdispositivos index 3.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco4dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco4dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -344,7 +344,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco5 uses verdispositivos index 4.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco5dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco5dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -375,7 +375,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco6 uses verdispositivos index 5.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco6dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco6dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -406,7 +406,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco7 uses verdispositivos index 6.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco7dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco7dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -437,7 +437,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco8 uses verdispositivos index 7.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco8dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco8dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -468,7 +468,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco9 uses verdispositivos index 8.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco9dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco9dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -499,7 +499,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco10 uses verdispositivos index 9.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco10dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco10dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -530,7 +530,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco11 uses verdispositivos index 10.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco11dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco11dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -561,7 +561,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco12 uses verdispositivos index 11.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco12dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco12dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
@@ -592,7 +592,7 @@ namespace Loop_Calculator
             {
                 // Same steps as loop 1. Grid laco13 uses verdispositivos index 12.
                 if (!workspace) siscol0linha = 0; else { if (workspace) siscol0linha = Convert.ToInt32(sistemaDataGridView.CurrentRow.Cells[0].Value); }
-                mensage = mensagem(1, " " + laco13dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
+                mensage = mensagem(Mensagens.REMOVE, " " + laco13dataGridView.CurrentRow.Cells[4].Value.ToString() + " ?");
                 if (mensage == 0)
                 {
                     lacosBindingSource.RemoveCurrent();
