@@ -25,8 +25,7 @@ namespace Loop_Calculator
                 // selection.
                 if (this.sistemaDataGridView[3, this.sistemaDataGridView.CurrentRow.Index].Value.ToString() == "") {
                     this.message(0);
-                    EventArgs e = new EventArgs();
-                    this.btnpainel_Click(this, e);
+                    this.btnpainel_Click(this, new EventArgs());
                 } else {
                     foreach (System.Data.DataRow row in this.loopDataSet.Interface.Rows) {
                         if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
@@ -71,8 +70,7 @@ namespace Loop_Calculator
                 System.Data.DataRow sys_row = this.loopDataSet.Sistema.Rows[this.sislinha];
                 if (this.sistemaDataGridView[3, this.sislinha].Value.ToString() == "") {
                     this.message(0);
-                    EventArgs e = new EventArgs();
-                    this.btnpainel_Click(this, e);
+                    this.btnpainel_Click(this, new EventArgs());
                     return;
                 }
                 // A system whose panel fails check_for_psu cannot take sounders, so message 3 is
@@ -87,13 +85,13 @@ namespace Loop_Calculator
                         // already listed, and control passes to the catch block. The catch block
                         // increments the existing row instead of adding a duplicate.
                         try {
-                            System.Data.DataRow row2 = this.loopDataSet.Sirenes.NewRow();
-                            row2[0] = this.siscol0linha;
-                            row2[1] = 1;
-                            row2[2] = this.lstequipment.SelectedItem.ToString();
-                            row2[3] = Convert.ToSingle(row[4]);
-                            row2[4] = Convert.ToSingle(row[5]);
-                            this.loopDataSet.Sirenes.Rows.Add(row2);
+                            System.Data.DataRow new_row = this.loopDataSet.Sirenes.NewRow();
+                            new_row[0] = this.siscol0linha;
+                            new_row[1] = 1;
+                            new_row[2] = this.lstequipment.SelectedItem.ToString();
+                            new_row[3] = Convert.ToSingle(row[4]);
+                            new_row[4] = Convert.ToSingle(row[5]);
+                            this.loopDataSet.Sirenes.Rows.Add(new_row);
                             this.sirenesDataGridView.CurrentRow.Selected = false;
                             this.sirenesDataGridView.Rows[this.sirenesBindingSource.Count - 1].Cells[1].Selected = true;
                             break;
@@ -152,8 +150,7 @@ namespace Loop_Calculator
                         if ((this.sistemaDataGridView[3, this.sistemaDataGridView.CurrentRow.Index].Value.ToString() == ""))
                         {
                             this.message(0);
-                            EventArgs e = new EventArgs();
-                            this.btnpainel_Click(this, e);
+                            this.btnpainel_Click(this, new EventArgs());
                         }
                         else
                         {
@@ -192,17 +189,17 @@ namespace Loop_Calculator
                                         // se não existe adiciona nova linha, etc
                                         if (ret == Main.state_t.ADD_ROW)
                                         {
-                                            System.Data.DataRow row2 = this.loopDataSet.Acessorios.NewRow();
-                                            row2[0] = this.siscol0linha;
-                                            row2[1] = 1;
-                                            row2[2] = this.lstequipment.SelectedItem.ToString();
+                                            System.Data.DataRow new_row = this.loopDataSet.Acessorios.NewRow();
+                                            new_row[0] = this.siscol0linha;
+                                            new_row[1] = 1;
+                                            new_row[2] = this.lstequipment.SelectedItem.ToString();
                                             // Currents for a new row come from the two text boxes.
                                             // Convert.ToSingle uses the current culture and throws
                                             // FormatException on text that is not a number.
-                                            row2[3] = Convert.ToSingle(this.txtiquisdispo.Text);
-                                            row2[4] = Convert.ToSingle(this.txtialarmdispo.Text);
-                                            row2[5] = Convert.ToInt16(codigo);
-                                            this.loopDataSet.Acessorios.Rows.Add(row2);
+                                            new_row[3] = Convert.ToSingle(this.txtiquisdispo.Text);
+                                            new_row[4] = Convert.ToSingle(this.txtialarmdispo.Text);
+                                            new_row[5] = Convert.ToInt16(codigo);
+                                            this.loopDataSet.Acessorios.Rows.Add(new_row);
                                             this.acessoriosDataGridView.CurrentRow.Selected = false;
                                             this.acessoriosDataGridView.Rows[this.acessoriosBindingSource.Count - 1].Cells[1].Selected = true;
                                             // Leaves the Sistema scan once the new row is added,
@@ -237,21 +234,21 @@ namespace Loop_Calculator
             }
             foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows) {
                 if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
-                    System.Data.DataRow row2;
+                    System.Data.DataRow sys_row;
                     if (this.sistemaBindingSource.Count > 0 && this.sistemaDataGridView[3, 0].Value.ToString() == "") {
-                        row2 = this.loopDataSet.Sistema.Rows[0];
+                        sys_row = this.loopDataSet.Sistema.Rows[0];
                         this.sistemaDataGridView.Rows[0].DefaultCellStyle = new DataGridViewCellStyle();
                         this.sistemaDataGridView.Rows[0].ErrorText = "";
                         this.sistemaDataGridView.Rows[0].ReadOnly = false;
                     } else {
                         // The main panel is always id 1.
                         if (this.insiscol < 1) this.insiscol = 1;
-                        row2 = this.loopDataSet.Sistema.NewRow();
-                        row2[0] = row2[1] = this.insiscol++;
+                        sys_row = this.loopDataSet.Sistema.NewRow();
+                        sys_row[0] = sys_row[1] = this.insiscol++;
                     }
-                    this.preenchersistema(row2, row, 24, 30);
-                    if (row2.RowState == DataRowState.Detached) this.loopDataSet.Sistema.Rows.Add(row2);
-                    this.siscol0linha = Convert.ToInt32(row2[0]);
+                    this.preenchersistema(sys_row, row, 24, 30);
+                    if (sys_row.RowState == DataRowState.Detached) this.loopDataSet.Sistema.Rows.Add(sys_row);
+                    this.siscol0linha = Convert.ToInt32(sys_row[0]);
                     this.altera = true;
                     break;
                 }
@@ -266,13 +263,13 @@ namespace Loop_Calculator
 
             foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows) {
                 if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
-                    System.Data.DataRow row2 = this.loopDataSet.Sistema.NewRow();
-                    row2[0] = row2[1] = this.insiscol++;
+                    System.Data.DataRow sys_row = this.loopDataSet.Sistema.NewRow();
+                    sys_row[0] = sys_row[1] = this.insiscol++;
                     if (row[16].ToString() == "PANEL")
-                        this.preenchersistema(row2, row, this.loopDataSet.Sistema.Rows[0][7], this.loopDataSet.Sistema.Rows[0][8]);
+                        this.preenchersistema(sys_row, row, this.loopDataSet.Sistema.Rows[0][7], this.loopDataSet.Sistema.Rows[0][8]);
                     else
-                        this.preenchersistema(row2, row, 0, 0);
-                    this.loopDataSet.Sistema.Rows.Add(row2);
+                        this.preenchersistema(sys_row, row, 0, 0);
+                    this.loopDataSet.Sistema.Rows.Add(sys_row);
                     this.ver_expansiblemodules();
                     this.altera = true;
                     this.sistemaDataGridView.Select();
@@ -308,31 +305,30 @@ namespace Loop_Calculator
                 this.siscol0linha = Convert.ToInt32(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
                 if (this.sistemaDataGridView.CurrentRow.Cells[3].Value.ToString() == "") {
                     this.message(0);
-                    EventArgs e = new EventArgs();
-                    this.btnpainel_Click(this, e);
+                    this.btnpainel_Click(this, new EventArgs());
                     return;
                 }
                 foreach (System.Data.DataRow row in this.loopDataSet.Interface.Rows) {
                     if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
-                        System.Data.DataRow row2 = null;
-                        foreach (System.Data.DataRow row3 in this.loopDataSet.SistemaInterface.Rows) {
-                            if (Convert.ToInt32(row3[0]) == this.siscol0linha && row3[2].ToString() == row[1].ToString()) {
-                                row2 = row3;
-                                row3[1] = Convert.ToInt16(row3[1]) + 1;
+                        System.Data.DataRow interface_row = null;
+                        foreach (System.Data.DataRow existing_row in this.loopDataSet.SistemaInterface.Rows) {
+                            if (Convert.ToInt32(existing_row[0]) == this.siscol0linha && existing_row[2].ToString() == row[1].ToString()) {
+                                interface_row = existing_row;
+                                existing_row[1] = Convert.ToInt16(existing_row[1]) + 1;
                                 break;
                             }
                         }
-                        if (row2 == null) {
-                            row2 = this.loopDataSet.SistemaInterface.NewRow();
-                            row2[0] = this.siscol0linha;
-                            row2[1] = 1;
-                            row2[2] = row[1];
-                            row2[3] = Convert.ToSingle(row[2]);
-                            row2[4] = row[0];
-                            this.loopDataSet.SistemaInterface.Rows.Add(row2);
+                        if (interface_row == null) {
+                            interface_row = this.loopDataSet.SistemaInterface.NewRow();
+                            interface_row[0] = this.siscol0linha;
+                            interface_row[1] = 1;
+                            interface_row[2] = row[1];
+                            interface_row[3] = Convert.ToSingle(row[2]);
+                            interface_row[4] = row[0];
+                            this.loopDataSet.SistemaInterface.Rows.Add(interface_row);
                         }
                         for (int i = 0; i < this.sistemaInterfaceBindingSource.Count; i++) {
-                            if (((DataRowView)this.sistemaInterfaceBindingSource[i]).Row == row2) this.sistemaInterfaceBindingSource.Position = i;
+                            if (((DataRowView)this.sistemaInterfaceBindingSource[i]).Row == interface_row) this.sistemaInterfaceBindingSource.Position = i;
                         }
                         break;
                     }
@@ -345,23 +341,23 @@ namespace Loop_Calculator
         /// sounders and accessories, when the repeater limit is passed.
         /// </summary>
         private void remover_repetidor() {
-            System.Data.DataRow row2 = null;
+            System.Data.DataRow sys_row = null;
 
             foreach (System.Data.DataRow row in this.loopDataSet.Sistema.Rows) {
-                if (row[3].ToString() == this.lstequipment.SelectedItem.ToString() && Convert.ToInt32(row[0]) != 1) row2 = row;
+                if (row[3].ToString() == this.lstequipment.SelectedItem.ToString() && Convert.ToInt32(row[0]) != 1) sys_row = row;
             }
-            if (row2 == null) return;
+            if (sys_row == null) return;
             foreach (System.Data.DataTable table in new System.Data.DataTable[] { this.loopDataSet.SistemaInterface, this.loopDataSet.Sirenes, this.loopDataSet.Acessorios }) {
-                foreach (System.Data.DataRow row3 in table.Select("idsistema=" + row2[0].ToString())) row3.Delete();
+                foreach (System.Data.DataRow child_row in table.Select("idsistema=" + sys_row[0].ToString())) child_row.Delete();
             }
-            foreach (System.Data.DataRow row4 in this.loopDataSet.Painel.Rows) {
-                if (row4[1].ToString() == row2[3].ToString()) {
-                    this.numlacostotal -= Convert.ToInt16(row4[2]);
+            foreach (System.Data.DataRow painel_row in this.loopDataSet.Painel.Rows) {
+                if (painel_row[1].ToString() == sys_row[3].ToString()) {
+                    this.numlacostotal -= Convert.ToInt16(painel_row[2]);
                     if (this.numlacostotal < 10) this.lbltotalacos.Text = "0" + this.numlacostotal.ToString(); else this.lbltotalacos.Text = this.numlacostotal.ToString();
                     break;
                 }
             }
-            row2.Delete();
+            sys_row.Delete();
             this.altera = true;
         }
         /// <summary>
@@ -376,8 +372,7 @@ namespace Loop_Calculator
                 this.siscol0linha = Convert.ToInt32(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
                 if (this.sistemaDataGridView[3, this.sistemaDataGridView.CurrentRow.Index].Value.ToString() == "") {
                     this.message(0);
-                    EventArgs e = new EventArgs();
-                    this.btnpainel_Click(this, e);
+                    this.btnpainel_Click(this, new EventArgs());
                 } else {
                     foreach (System.Data.DataRow row in this.loopDataSet.Dispositivos.Rows) {
                         if (row[2].ToString() == this.lstequipment.SelectedItem.ToString()) {
@@ -559,23 +554,23 @@ namespace Loop_Calculator
         /// </summary>
         private void veracessorios()
         {
-            int num;
-            int num2;
+            int num_mpx_rel;
+            int num_mpx_led;
             if (this.sistemaBindingSource.Count > 0 && this.acessoriosBindingSource.Count > 0)
             {
-                num = 0;
-                num2 = 0;
+                num_mpx_rel = 0;
+                num_mpx_led = 0;
                 this.sislinha = this.sistemaDataGridView.CurrentRow.Index;
-                foreach (System.Data.DataRow row2 in this.loopDataSet.Sistema.Rows)
+                foreach (System.Data.DataRow sys_row in this.loopDataSet.Sistema.Rows)
                 {
                     foreach (System.Data.DataRow row in this.loopDataSet.Acessorios.Rows)
                     {
-                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && (row[2].ToString() == "J-NET-MPX-REL (8Z)"))
+                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(sys_row[0]) && (row[2].ToString() == "J-NET-MPX-REL (8Z)"))
                         {
-                            num += Convert.ToInt16(row[1]);
-                        } else if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && (row[2].ToString() == "MPX-LED (16Z)"))
+                            num_mpx_rel += Convert.ToInt16(row[1]);
+                        } else if (Convert.ToInt32(row[0]) == Convert.ToInt32(sys_row[0]) && (row[2].ToString() == "MPX-LED (16Z)"))
                         {
-                            num2 += Convert.ToInt16(row[1]);
+                            num_mpx_led += Convert.ToInt16(row[1]);
                         }
                     }
                 }
@@ -713,11 +708,11 @@ namespace Loop_Calculator
                             // passes check_for_psu, so all those rows share one value. Only a
                             // value that differs is written: Mono's grid raises CellValueChanged
                             // again for an equal value, and this handler would never end.
-                            for (int num = 0; num < this.sistemaBindingSource.Count; num++)
+                            for (int i = 0; i < this.sistemaBindingSource.Count; i++)
                             {
-                                if ((this.check_for_psu(this.sistemaDataGridView[3, num].Value.ToString())) && Convert.ToSingle(this.sistemaDataGridView[7, num].Value) != Convert.ToSingle(sys_row[7]))
+                                if ((this.check_for_psu(this.sistemaDataGridView[3, i].Value.ToString())) && Convert.ToSingle(this.sistemaDataGridView[7, i].Value) != Convert.ToSingle(sys_row[7]))
                                 {
-                                    this.sistemaDataGridView[7, num].Value = Convert.ToSingle(sys_row[7]);
+                                    this.sistemaDataGridView[7, i].Value = Convert.ToSingle(sys_row[7]);
                                 }
                             }
                             // coluna tells the Return key handler that a shared column was just
@@ -732,9 +727,9 @@ namespace Loop_Calculator
                                 // the cap.
                                 if (( sys_row[8].ToString() == "")) { sys_row[8] = 30;} else if ((Convert.ToSingle(sys_row[8]) > 60f)) { sys_row[8] = 60; }
                             } else if ((row[16].ToString() != "PANEL" && Convert.ToSingle(sys_row[8]) != 0f)) sys_row[8] = 0;
-                            for ( int num = 0; num < this.sistemaBindingSource.Count; num++) {
-                                if ((this.check_for_psu(this.sistemaDataGridView[3, num].Value.ToString())) && Convert.ToSingle(this.sistemaDataGridView[8, num].Value) != Convert.ToSingle(sys_row[8])) {
-                                    this.sistemaDataGridView[8, num].Value = Convert.ToSingle(sys_row[8]);
+                            for ( int i = 0; i < this.sistemaBindingSource.Count; i++) {
+                                if ((this.check_for_psu(this.sistemaDataGridView[3, i].Value.ToString())) && Convert.ToSingle(this.sistemaDataGridView[8, i].Value) != Convert.ToSingle(sys_row[8])) {
+                                    this.sistemaDataGridView[8, i].Value = Convert.ToSingle(sys_row[8]);
                                 }
                             }
                             this.coluna = true;
@@ -766,7 +761,7 @@ namespace Loop_Calculator
                         this.mensage = this.mensagem(Mensagens.REMOVE, " " + this.sistemaDataGridView.CurrentRow.Cells[3].Value.ToString()+ " ?");
                         if (this.mensage == 0) {
                             this.sislinha = this.sistemaDataGridView.CurrentRow.Index;
-                            System.Data.DataRow row2 = this.loopDataSet.Sistema.Rows[this.sislinha];
+                            System.Data.DataRow sys_row = this.loopDataSet.Sistema.Rows[this.sislinha];
 
                             // remover as sirenes do dataset sirenes
                             this.sirenesBindingSource.MoveFirst();
@@ -780,14 +775,14 @@ namespace Loop_Calculator
                             this.errorProvider1.SetError(this.lblsireneconv, "");
 
                             // remover a interface do dataset interface
-                            if (row2[3].ToString() == this.mainpanel) {
+                            if (sys_row[3].ToString() == this.mainpanel) {
                                 // Removing the main panel removes all of its interfaces. Any other
                                 // system loses only the current one.
                                 while (this.sistemaInterfaceBindingSource.Count > 0) {
                                     this.sistemaInterfaceBindingSource.RemoveCurrent();
                                     this.sistemaInterfaceBindingSource.MoveNext();
                                 }
-                            } else if (row2[3].ToString() != this.mainpanel && this.sistemaInterfaceBindingSource.Count > 0) {
+                            } else if (sys_row[3].ToString() != this.mainpanel && this.sistemaInterfaceBindingSource.Count > 0) {
                                 this.sistemaInterfaceBindingSource.RemoveCurrent();
                             }
                             this.acessoriosBindingSource.MoveFirst();
@@ -798,7 +793,7 @@ namespace Loop_Calculator
                             this.errorProvider1.SetError(this.lblacessorios, "");
                             // Loop rows exist only for panels passing check_for_psu. Both loop
                             // sources are refiltered to this system's id before they are emptied.
-                            if (this.check_for_psu(row2[3].ToString())) {
+                            if (this.check_for_psu(sys_row[3].ToString())) {
                                 this.siscol0linha = Convert.ToInt32(this.sistemaDataGridView.CurrentRow.Cells[0].Value);
                                 this.lacosBindingSource.RemoveFilter();
                                 this.lacosBindingSource.Filter = "idsistema=" + this.siscol0linha.ToString();
@@ -817,9 +812,9 @@ namespace Loop_Calculator
                             }
 
                             // The panel's Painel column 2 loop count leaves the running total.
-                            foreach (System.Data.DataRow row4 in this.loopDataSet.Painel.Rows) {
-                                if ((row4[1].ToString() == row2[3].ToString())) {
-                                    this.numlacostotal -= Convert.ToInt16(row4[2]);
+                            foreach (System.Data.DataRow painel_row in this.loopDataSet.Painel.Rows) {
+                                if ((painel_row[1].ToString() == sys_row[3].ToString())) {
+                                    this.numlacostotal -= Convert.ToInt16(painel_row[2]);
                                     if (this.numlacostotal < 10) this.lbltotalacos.Text = "0" + this.numlacostotal.ToString(); else this.lbltotalacos.Text = this.numlacostotal.ToString();
                                     break;
                                 }
@@ -828,7 +823,7 @@ namespace Loop_Calculator
                             // When nothing meaningful would remain, the whole Sistema table is
                             // cleared, the main panel and interface state is reset, and panel
                             // selection reopens.
-                            if ((row2[3].ToString() == this.mainpanel && this.sistemaBindingSource.Count == 1) || (!this.panelmain && this.sistemaBindingSource.Count == 2)) {
+                            if ((sys_row[3].ToString() == this.mainpanel && this.sistemaBindingSource.Count == 1) || (!this.panelmain && this.sistemaBindingSource.Count == 2)) {
                                 if (this.central == 1 && this.tabulador.TabCount == 3) this.tabulador.TabPages.Remove(this.tabPage3);
                                 else if (this.central == 2 && this.tabulador.TabCount == 3) {
                                     if (this.sistemaBindingSource.Count == 1) this.tabulador.TabPages.Remove(this.tabPage3);
@@ -839,7 +834,7 @@ namespace Loop_Calculator
                                 this.btnpainel_Click(sender, e);
                                 this.errorProvider1.SetError(this.lblsireneconv, "");
                                 this.errorProvider1.SetError(this.lblacessorios, "");
-                            } else if (row2[3].ToString() == this.mainpanel && this.sistemaBindingSource.Count > 1) {
+                            } else if (sys_row[3].ToString() == this.mainpanel && this.sistemaBindingSource.Count > 1) {
                                 // Deleting the main panel while other systems exist keeps row 0 as
                                 // a blank, red, read-only slot with default values 0, "", 0, 24
                                 // and 30, so row 0 stays the main-panel position.
@@ -848,9 +843,9 @@ namespace Loop_Calculator
                                 this.sistemaDataGridView[6, 0].Value = 0;
                                 this.sistemaDataGridView[7, 0].Value = 24;
                                 this.sistemaDataGridView[8, 0].Value = 30;
-                                row2[10] = false;
-                                row2[11] = false;
-                                row2[12] = false;
+                                sys_row[10] = false;
+                                sys_row[11] = false;
+                                sys_row[12] = false;
                                 this.sistemaDataGridView.Rows[0].DefaultCellStyle = new DataGridViewCellStyle {
                                     BackColor = Color.Red
                                 };
@@ -863,9 +858,9 @@ namespace Loop_Calculator
                                 this.mainpanel = this.mainterface = "";
                                 this.btnpainel_Click(sender, e);
                                 if (this.tabulador.TabCount == 3) this.tabulador.TabPages.Remove(this.tabPage3);
-                            } else if ((row2[3].ToString() != this.mainpanel) && this.sistemaBindingSource.Count >= 2) {
+                            } else if ((sys_row[3].ToString() != this.mainpanel) && this.sistemaBindingSource.Count >= 2) {
                                 // Any other system is simply deleted.
-                                row2.Delete();
+                                sys_row.Delete();
                             }
                             this.altera = true;
                             this.sistemaBindingSource.EndEdit();
