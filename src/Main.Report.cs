@@ -13,25 +13,25 @@ namespace Loop_Calculator
         private void printPreviewToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             //SECÇÃO IMPRIME DESENHO
-            bool teste = false;
-            decimal im20;
-            im20 = 0;
+            bool quart_encontrado = false;
+            decimal preco_quart;
+            preco_quart = 0;
             int quantidade_zeos = 0;
             int quantidade_gfe = 0;
             int k;
 
             decimal total;
             total = 0;
-            decimal aux;
-            aux = 0;
-            decimal aux1;
-            aux1 = 0;
-            decimal aux2;
-            aux2 = 0;
-            decimal aux3;
-            aux3 = 0;
-            decimal aux4;
-            aux4 = 0;
+            decimal total_paineis;
+            total_paineis = 0;
+            decimal total_interfaces;
+            total_interfaces = 0;
+            decimal total_sirenes;
+            total_sirenes = 0;
+            decimal total_acessorios;
+            total_acessorios = 0;
+            decimal total_extras;
+            total_extras = 0;
 
 
             if (!panelmain)
@@ -136,9 +136,9 @@ namespace Loop_Calculator
                         // Only the first Painel row whose name matches this system's panel is
                         // used, because the break ends the search. Without a match, no status text
                         // is written after the label.
-                        foreach (DataRow row2 in this.loopDataSet.Painel.Rows)
+                        foreach (DataRow painel_row in this.loopDataSet.Painel.Rows)
                         {
-                            if (row2[1].ToString() == row[3].ToString())
+                            if (painel_row[1].ToString() == row[3].ToString())
                             {
                                 // Both flags are always evaluated here. Either one selects the
                                 // failure text, and only the EN54 flag adds the extra EN54 line.
@@ -153,7 +153,7 @@ namespace Loop_Calculator
                                     // failure reason. The first of these also prints the matching
                                     // panel's value with an "A" suffix.
                                     if (Convert.ToBoolean(row[10]))
-                                        SW.WriteLine(textos(122, lang) + row2[9].ToString() + "A");
+                                        SW.WriteLine(textos(122, lang) + painel_row[9].ToString() + "A");
                                     if (Convert.ToBoolean(row[11]))
                                         SW.WriteLine(textos(Textos.MAX_IALARM, lang));
                                     if (Convert.ToBoolean(row[12]))
@@ -231,9 +231,9 @@ namespace Loop_Calculator
                     // The first pass only counts matching rows, so that a system with none prints
                     // "0 ----" instead of a bare name. The second pass writes the first item on
                     // the name's line and the rest indented 22 columns.
-                    foreach (DataRow row2 in this.loopDataSet.SistemaInterface.Rows)
+                    foreach (DataRow interface_row in this.loopDataSet.SistemaInterface.Rows)
                     {
-                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]))
+                        if (Convert.ToInt32(row[0]) == Convert.ToInt32(interface_row[0]))
                             conta++;
                     }
                     if (conta == 0)
@@ -241,17 +241,17 @@ namespace Loop_Calculator
                     else if (conta > 0)
                     {
                         conta = 0;
-                        foreach (DataRow row2 in this.loopDataSet.SistemaInterface.Rows)
+                        foreach (DataRow interface_row in this.loopDataSet.SistemaInterface.Rows)
                         {
                             // The counter is only a first-row marker here. It is 0 until the first
                             // match is written, and nonzero after that.
-                            if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && conta == 0)
+                            if (Convert.ToInt32(row[0]) == Convert.ToInt32(interface_row[0]) && conta == 0)
                             {
                                 conta++;
-                                SW.WriteLine(String.Format("{0,-13}{1}", Convert.ToInt32(row2[1]), row2[2].ToString())); //CORRIGIDO
+                                SW.WriteLine(String.Format("{0,-13}{1}", Convert.ToInt32(interface_row[1]), interface_row[2].ToString())); //CORRIGIDO
                             }
-                            else if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && conta != 0)
-                                SW.WriteLine(String.Format("{0,-22}{1,-13}{2}", "", Convert.ToInt32(row2[1]), row2[2].ToString()));
+                            else if (Convert.ToInt32(row[0]) == Convert.ToInt32(interface_row[0]) && conta != 0)
+                                SW.WriteLine(String.Format("{0,-22}{1,-13}{2}", "", Convert.ToInt32(interface_row[1]), interface_row[2].ToString()));
                         }
                     }
                 }
@@ -301,9 +301,9 @@ namespace Loop_Calculator
                         {
                             SW.Write(String.Format("{0,-22}", row[3].ToString()));
 
-                            foreach (DataRow row2 in this.loopDataSet.Sirenes.Rows)
+                            foreach (DataRow sirene_row in this.loopDataSet.Sirenes.Rows)
                             {
-                                if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]))
+                                if (Convert.ToInt32(row[0]) == Convert.ToInt32(sirene_row[0]))
                                     conta++;
                             }
                             if (conta == 0)
@@ -311,15 +311,15 @@ namespace Loop_Calculator
                             else if (conta > 0)
                             {
                                 conta = 0;
-                                foreach (DataRow row2 in this.loopDataSet.Sirenes.Rows)
+                                foreach (DataRow sirene_row in this.loopDataSet.Sirenes.Rows)
                                 {
-                                    if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && conta == 0)
+                                    if (Convert.ToInt32(row[0]) == Convert.ToInt32(sirene_row[0]) && conta == 0)
                                     {
                                         conta++;
-                                        SW.WriteLine(String.Format("{0,-13}{1}", row2[1].ToString(), row2[2].ToString()));//CORRIGIDO
+                                        SW.WriteLine(String.Format("{0,-13}{1}", sirene_row[1].ToString(), sirene_row[2].ToString()));//CORRIGIDO
                                     }
-                                    else if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && conta != 0)
-                                        SW.WriteLine(String.Format("{0,-22}{1,-13}{2}", "", row2[1].ToString(), row2[2].ToString())); //CORRIGIDO
+                                    else if (Convert.ToInt32(row[0]) == Convert.ToInt32(sirene_row[0]) && conta != 0)
+                                        SW.WriteLine(String.Format("{0,-22}{1,-13}{2}", "", sirene_row[1].ToString(), sirene_row[2].ToString())); //CORRIGIDO
                                 }
                             }
                         }
@@ -368,9 +368,9 @@ namespace Loop_Calculator
                         if (check_for_psu(row[3].ToString()))
                         {
                             SW.Write(String.Format("{0,-22}", row[3].ToString()));
-                            foreach (DataRow row2 in this.loopDataSet.Acessorios.Rows)
+                            foreach (DataRow acessorio_row in this.loopDataSet.Acessorios.Rows)
                             {
-                                if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]))
+                                if (Convert.ToInt32(row[0]) == Convert.ToInt32(acessorio_row[0]))
                                     conta++;
                             }
                             if (conta == 0)
@@ -378,15 +378,15 @@ namespace Loop_Calculator
                             else if (conta > 0)
                             {
                                 conta = 0;
-                                foreach (DataRow row2 in this.loopDataSet.Acessorios.Rows)
+                                foreach (DataRow acessorio_row in this.loopDataSet.Acessorios.Rows)
                                 {
-                                    if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && conta == 0)
+                                    if (Convert.ToInt32(row[0]) == Convert.ToInt32(acessorio_row[0]) && conta == 0)
                                     {
                                         conta++;
-                                        SW.WriteLine(String.Format("{0,-13}{1}", row2[1].ToString(), row2[2].ToString()));
+                                        SW.WriteLine(String.Format("{0,-13}{1}", acessorio_row[1].ToString(), acessorio_row[2].ToString()));
                                     }
-                                    else if (Convert.ToInt32(row[0]) == Convert.ToInt32(row2[0]) && conta != 0)
-                                        SW.WriteLine(String.Format("{0,-22}{1,-13}{2}", "", row2[1].ToString(), row2[2].ToString())); //CORRIGIDO
+                                    else if (Convert.ToInt32(row[0]) == Convert.ToInt32(acessorio_row[0]) && conta != 0)
+                                        SW.WriteLine(String.Format("{0,-22}{1,-13}{2}", "", acessorio_row[1].ToString(), acessorio_row[2].ToString())); //CORRIGIDO
                                 }
                             }
                         }
@@ -501,8 +501,8 @@ namespace Loop_Calculator
                 if (orca)
                 {
                     // The quote is built only when budgeting is switched on. Each group keeps its
-                    // own subtotal (aux to aux4), and these are added together into the final
-                    // total.
+                    // own subtotal (total_paineis to total_extras), and these are added together
+                    // into the final total.
                     iniciarsistemafromprice();
                     SW.WriteLine("********************************** " + textos(181, lang) + " **********************************");
                     SW.WriteLine();
@@ -532,21 +532,21 @@ namespace Loop_Calculator
                     SW.WriteLine();
                     foreach (DataRow row in this.loopDataSet.Sistema.Rows)
                     {
-                        foreach (DataRow row2 in this.loopDataSet.Painel.Rows)
+                        foreach (DataRow painel_row in this.loopDataSet.Painel.Rows)
                         {
-                            if (row2[1].ToString() == row[3].ToString())
+                            if (painel_row[1].ToString() == row[3].ToString())
                             {
                                 // The quantity of each panel is always 1 and its price comes from
                                 // column 10 of the matching Painel row. The column widths 25 + 5 +
                                 // 8 + 15 add up to 53, which is where the subtotal lines below end
                                 // (37 + 16).
-                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row[3], "1 X ", row2[10], Convert.ToDecimal(row2[10])));
-                                aux += Convert.ToDecimal(row2[10]);
+                                SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", row[3], "1 X ", painel_row[10], Convert.ToDecimal(painel_row[10])));
+                                total_paineis += Convert.ToDecimal(painel_row[10]);
                             }
                         }
                     }
                     SW.WriteLine();
-                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2, 6}", textos(194, lang), aux, currency));//total Paineis
+                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2, 6}", textos(194, lang), total_paineis, currency));//total Paineis
                     SW.WriteLine();
                     SW.WriteLine();
 
@@ -594,16 +594,16 @@ namespace Loop_Calculator
                             if (row[1].ToString() == interint)
                             {
                                 SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", interint, k.ToString() + " X ", row[4], k * Convert.ToDecimal(row[4])));
-                                // aux1 is assigned here, not added to, and the break stops the
-                                // search at the first matching Interface row. If k is 0, the
-                                // subtotal stays 0.
-                                aux1 = k * Convert.ToDecimal(row[4]);
+                                // total_interfaces is assigned here, not added to, and the break
+                                // stops the search at the first matching Interface row. If k is 0,
+                                // the subtotal stays 0.
+                                total_interfaces = k * Convert.ToDecimal(row[4]);
                                 break;
                             }
                         }
                     }
                     SW.WriteLine();
-                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), aux1, currency));
+                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), total_interfaces, currency));
                     SW.WriteLine();
                     SW.WriteLine();
 
@@ -647,14 +647,14 @@ namespace Loop_Calculator
                                     if (sirene_row[2].ToString() == sireneconv_row[2].ToString())
                                     {
                                         SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", sireneconv_row[2], sirene_row[1]?.ToString() + " X ", sireneconv_row[7], Convert.ToInt16(sirene_row[1]) * Convert.ToDecimal(sireneconv_row[7])));
-                                        aux2 += Convert.ToInt16(sirene_row[1]) * Convert.ToDecimal(sireneconv_row[7]);
+                                        total_sirenes += Convert.ToInt16(sirene_row[1]) * Convert.ToDecimal(sireneconv_row[7]);
                                     }
                                 }
                             }
                         }
                     }
                     SW.WriteLine();
-                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), aux2, currency));
+                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), total_sirenes, currency));
                     SW.WriteLine();
                     SW.WriteLine();
 
@@ -694,22 +694,22 @@ namespace Loop_Calculator
                                     if (acessorio_row[2].ToString() == dispositivo_row[2].ToString())
                                     {
                                         SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], acessorio_row[1]?.ToString() + " X ", dispositivo_row[7], Convert.ToInt16(acessorio_row[1]) * Convert.ToDecimal(dispositivo_row[7])));
-                                        aux3 += Convert.ToInt16(acessorio_row[1]) * Convert.ToDecimal(dispositivo_row[7]);
+                                        total_acessorios += Convert.ToInt16(acessorio_row[1]) * Convert.ToDecimal(dispositivo_row[7]);
                                     }
 
                                     // A J-NET-IP accessory also brings in the first Interface row
-                                    // whose name contains "QUART". The teste flag means that item
-                                    // is added only once with quantity 1, however many J-NET-IP
-                                    // rows exist.
+                                    // whose name contains "QUART". The quart_encontrado flag means
+                                    // that item is added only once with quantity 1, however many
+                                    // J-NET-IP rows exist.
                                     if (acessorio_row[2].ToString() == dispositivo_row[2].ToString() && acessorio_row[2].ToString() == "J-NET-IP")
                                     {
                                         foreach (DataRow interface_row in this.loopDataSet.Interface.Rows)
                                         {
                                             if (interface_row[1].ToString().Contains("QUART"))
                                             {
-                                                teste = true;
+                                                quart_encontrado = true;
                                                 qart = interface_row[1].ToString();
-                                                im20 = Convert.ToDecimal(interface_row[4]);
+                                                preco_quart = Convert.ToDecimal(interface_row[4]);
                                                 break;
                                             }
                                         }
@@ -721,13 +721,13 @@ namespace Loop_Calculator
                     }
                     // The QUART line is written after all the accessories so that it appears once,
                     // and its price is added to the accessory subtotal.
-                    if (teste)
+                    if (quart_encontrado)
                     {
-                        SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", qart, "1 X ", im20, im20));
-                        aux3 += im20;
+                        SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", qart, "1 X ", preco_quart, preco_quart));
+                        total_acessorios += preco_quart;
                     }
                     SW.WriteLine();
-                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), aux3, currency));
+                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), total_acessorios, currency));
                     SW.WriteLine();
                     SW.WriteLine();
 
@@ -770,7 +770,7 @@ namespace Loop_Calculator
                         if (conta > 0)
                         {
                             SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], conta.ToString() + " X ", dispositivo_row[7], conta * Convert.ToDecimal(dispositivo_row[7])));
-                            aux4 += conta * Convert.ToDecimal(dispositivo_row[7]);
+                            total_extras += conta * Convert.ToDecimal(dispositivo_row[7]);
                             // Each GFE-AD or ZEOS device needs a base, so their counts are kept in
                             // quantidade_gfe and quantidade_zeos, which price one base per device below.
                             if (dispositivo_row[2].ToString().StartsWith("GFE-AD"))
@@ -790,7 +790,7 @@ namespace Loop_Calculator
                             if (dispositivo_row[2].ToString() == "GFE-DETECTOR BASE")
                             {
                                 SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], quantidade_gfe.ToString() + " X ", dispositivo_row[7], quantidade_gfe * Convert.ToDecimal(dispositivo_row[7])));
-                                aux4 += quantidade_gfe * Convert.ToDecimal(dispositivo_row[7]);
+                                total_extras += quantidade_gfe * Convert.ToDecimal(dispositivo_row[7]);
                             }
                     }
                     if (quantidade_zeos > 0)
@@ -799,16 +799,16 @@ namespace Loop_Calculator
                             if (dispositivo_row[2].ToString() == "ZEOS-BASE")
                             {
                                 SW.WriteLine(String.Format("{0,-25}{1,5}{2,8:0.00}{3,15:0.00}", dispositivo_row[2], quantidade_zeos.ToString() + " X ", dispositivo_row[7], quantidade_zeos * Convert.ToDecimal(dispositivo_row[7])));
-                                aux4 += quantidade_zeos * Convert.ToDecimal(dispositivo_row[7]);
+                                total_extras += quantidade_zeos * Convert.ToDecimal(dispositivo_row[7]);
                             }
                     }
                     SW.WriteLine();
-                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), aux4, currency));
+                    SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(194, lang), total_extras, currency));
                     SW.WriteLine();
                     SW.WriteLine();
 
                     //Total Final
-                    total = aux + aux1 + aux2 + aux3 + aux4;
+                    total = total_paineis + total_interfaces + total_sirenes + total_acessorios + total_extras;
                     SW.WriteLine();
                     SW.WriteLine();
                     SW.WriteLine(String.Format("{0,37}{1,16:0.00}{2,6}", textos(195, lang), total, currency));
