@@ -794,18 +794,18 @@ namespace Loop_Calculator
 
                     row[0] = Convert.ToInt32(SR.ReadLine()); //idsistema
                     row[1] = Convert.ToInt32(SR.ReadLine()); //ordem
-                    row[2] = Convert.ToInt16(SR.ReadLine()); //numero fire
-                    row[3] = SR.ReadLine();//cabo
-                    row[4] = Convert.ToSingle(SR.ReadLine());//Tensão
-                    row[5] = Convert.ToSingle(SR.ReadLine());//temp inversa a
-                    row[6] = Convert.ToSingle(SR.ReadLine());//temp inversa c
-                    row[7] = Convert.ToSingle(SR.ReadLine()); //Corrente
-                    row[8] = Convert.ToSingle(SR.ReadLine());//Tempo Funcionamento
-                    row[9] = Convert.ToSingle(SR.ReadLine());//tempo de alarme
-                    row[10] = Convert.ToBoolean(SR.ReadLine());//Ligados13
-                    row[11] = Convert.ToBoolean(SR.ReadLine());//ligados47
-                    row[12] = Convert.ToBoolean(SR.ReadLine());//Procura
-                    row[13] = Convert.ToSingle(SR.ReadLine());//Beacon
+                    row[2] = Convert.ToInt16(SR.ReadLine()); //numlacos
+                    row[3] = SR.ReadLine(); //painel
+                    row[4] = Convert.ToSingle(SR.ReadLine()); //iquis
+                    row[5] = Convert.ToSingle(SR.ReadLine()); //ialarm
+                    row[6] = Convert.ToSingle(SR.ReadLine()); //iaux
+                    row[7] = Convert.ToSingle(SR.ReadLine()); //tempomanut
+                    row[8] = Convert.ToSingle(SR.ReadLine()); //tempoalarme
+                    row[9] = Convert.ToSingle(SR.ReadLine()); //bateria
+                    row[10] = Convert.ToBoolean(SR.ReadLine()); //falha
+                    row[11] = Convert.ToBoolean(SR.ReadLine()); //falhasirenes
+                    row[12] = Convert.ToBoolean(SR.ReadLine()); //falhaoutra
+                    row[13] = Convert.ToSingle(SR.ReadLine()); //idpainel
 
                     loopDataSet.Sistema.Rows.Add(row);
                 }
@@ -825,12 +825,12 @@ namespace Loop_Calculator
                     DataRow row = loopDataSet.SistemaInterface.NewRow();
 
                     row[0] = Convert.ToInt32(SR.ReadLine()); //idsistema
-                    row[2] = SR.ReadLine(); //cabo
-                    row[3] = Convert.ToSingle(SR.ReadLine());//temp inversa a
+                    row[2] = SR.ReadLine(); //interface
+                    row[3] = Convert.ToSingle(SR.ReadLine()); //corrente
                     // Columns are filled in the order 0, 2, 3, 1, 4 to match the write order in
                     // escrever.
-                    row[1] = Convert.ToSingle(SR.ReadLine());//Tensão
-                    row[4] = Convert.ToSingle(SR.ReadLine()); //Corrente
+                    row[1] = Convert.ToSingle(SR.ReadLine()); //quantidade
+                    row[4] = Convert.ToSingle(SR.ReadLine()); //idinterface
 
                     loopDataSet.SistemaInterface.Rows.Add(row);
                 }
@@ -843,10 +843,10 @@ namespace Loop_Calculator
                     DataRow row = loopDataSet.Sirenes.NewRow();
 
                     row[0] = Convert.ToInt32(SR.ReadLine()); //idsistema
-                    row[1] = Convert.ToInt16(SR.ReadLine()); //Loop
+                    row[1] = Convert.ToInt16(SR.ReadLine()); //quantidade
                     row[2] = SR.ReadLine(); //modelo
-                    row[3] = Convert.ToSingle(SR.ReadLine());//Custeio
-                    row[4] = Convert.ToSingle(SR.ReadLine());//Volume
+                    row[3] = Convert.ToSingle(SR.ReadLine()); //iquis
+                    row[4] = Convert.ToSingle(SR.ReadLine()); //ialarm
 
                     loopDataSet.Sirenes.Rows.Add(row);
                 }
@@ -858,11 +858,11 @@ namespace Loop_Calculator
                     DataRow row = loopDataSet.Acessorios.NewRow();
 
                     row[0] = Convert.ToInt32(SR.ReadLine()); //idsistema
-                    row[1] = Convert.ToInt16(SR.ReadLine()); //loop
+                    row[1] = Convert.ToInt16(SR.ReadLine()); //quantidade
                     row[2] = SR.ReadLine(); //modelo
-                    row[3] = Convert.ToSingle(SR.ReadLine());//quantidade
-                    row[4] = Convert.ToSingle(SR.ReadLine());//Volume
-                    row[5] = Convert.ToSingle(SR.ReadLine());//Corrente
+                    row[3] = Convert.ToSingle(SR.ReadLine()); //iquis
+                    row[4] = Convert.ToSingle(SR.ReadLine()); //ialarm
+                    row[5] = Convert.ToSingle(SR.ReadLine()); //iddispositivo
 
                     loopDataSet.Acessorios.Rows.Add(row);
                 }
@@ -876,11 +876,11 @@ namespace Loop_Calculator
 
                     row[0] = Convert.ToInt32(SR.ReadLine()); //idsistema
                     row[1] = Convert.ToInt16(SR.ReadLine()); //Numero do Loop
-                    row[2] = Convert.ToInt16(SR.ReadLine()); //ganho seg
-                    row[3] = SR.ReadLine(); //Cabo
-                    row[4] = SR.ReadLine(); //Detetor
-                    row[5] = Convert.ToSingle(SR.ReadLine());//Tensão
-                    row[6] = Convert.ToSingle(SR.ReadLine());//Corrente
+                    row[2] = Convert.ToInt16(SR.ReadLine()); //quantidade
+                    row[3] = SR.ReadLine(); //grupo
+                    row[4] = SR.ReadLine(); //dispositivo
+                    row[5] = Convert.ToSingle(SR.ReadLine()); //iquis
+                    row[6] = Convert.ToSingle(SR.ReadLine()); //ialarm
                     row[7] = Properties.Resources.Null; //imagem
 
                     loopDataSet.Lacos.Rows.Add(row);
@@ -891,16 +891,16 @@ namespace Loop_Calculator
                 for (int i = 0; i < numero; i++) {
                     DataRow row = loopDataSet.Laco.NewRow();
 
-                    row[0] = Convert.ToInt32(SR.ReadLine()); //idlaco
-                    row[1] = Convert.ToInt16(SR.ReadLine()); //Tipo cabo
-                    row[2] = Convert.ToSingle(SR.ReadLine()); //Ganho Seguranca
-                    row[3] = Convert.ToInt16(SR.ReadLine()); //Avarias
+                    row[0] = Convert.ToInt32(SR.ReadLine()); //idsistema
+                    row[1] = Convert.ToInt16(SR.ReadLine()); //numlaco
+                    row[2] = Convert.ToSingle(SR.ReadLine()); //seccao
+                    row[3] = Convert.ToInt16(SR.ReadLine()); //comprimento
                     row[4] = Convert.ToInt16(SR.ReadLine()); //tap
                     row[5] = Convert.ToBoolean(SR.ReadLine()); //Teste de chão
                     row[6] = Convert.ToBoolean(SR.ReadLine()); //Teste de curto
-                    row[7] = Convert.ToBoolean(SR.ReadLine()); //Teste de diafonia
-                    row[8] = Convert.ToSingle(SR.ReadLine());//corrente modulos
-                    row[9] = Convert.ToSingle(SR.ReadLine());//corrente calculada
+                    row[7] = Convert.ToBoolean(SR.ReadLine()); //falha
+                    row[8] = Convert.ToSingle(SR.ReadLine()); //iquis
+                    row[9] = Convert.ToSingle(SR.ReadLine()); //ialarm
                     row[10] = SR.ReadLine(); //observacoes
 
                     loopDataSet.Laco.Rows.Add(row);
