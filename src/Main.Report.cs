@@ -60,9 +60,9 @@ namespace Loop_Calculator
                 // puts its middle at column 40. For example, a 20-character title gives k = 10 and
                 // pads to 50, so 30 spaces come first and the text fills columns 31 to 50.
                 SW.WriteLine(titulo.ToUpper().PadLeft(length_titulo + (40 - k), ' '));
-                length_titulo = textos(Main.loop_iquis_threshold, lang).Length;
+                length_titulo = textos(Textos.REPORT_SUBTITLE, lang).Length;
                 k = length_titulo / 2;
-                SW.WriteLine(textos(Main.loop_iquis_threshold, lang).ToUpper().PadLeft(length_titulo + (40 - k), ' '));
+                SW.WriteLine(textos(Textos.REPORT_SUBTITLE, lang).ToUpper().PadLeft(length_titulo + (40 - k), ' '));
                 SW.WriteLine();
                 SW.WriteLine();
 

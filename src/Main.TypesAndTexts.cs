@@ -102,6 +102,7 @@ namespace Loop_Calculator {
         /// </summary>
         private static class Textos
             {
+            public const int REPORT_SUBTITLE = 107;
             public const int MAX_IALARM = 121;
             public const int REMOVE = 125;
             public const int ERROR = 163;
@@ -115,11 +116,6 @@ namespace Loop_Calculator {
             {
             public const int REMOVE = 1;
             }
-
-        /// <summary>
-        /// Text row of the report's subtitle.
-        /// </summary>
-        public const int loop_iquis_threshold = 107;
 
         //-------------------------------------------------------------------
         #endregion ENUMERATIONS
