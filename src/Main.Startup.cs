@@ -85,7 +85,7 @@ namespace Loop_Calculator
         };
 
         int tabela = 0;
-        string teste = "";
+        string ficheiro_inicial = "";
         /// <summary>
         /// Each row holds one message, and each column holds that message in one language.
         /// </summary>
@@ -124,14 +124,14 @@ namespace Loop_Calculator
             if (args.Length > 0)
             {
                 foreach (string a in args)
-                    teste += (teste == "" ? "" : " ") + a;
+                    ficheiro_inicial += (ficheiro_inicial == "" ? "" : " ") + a;
 
-                if (teste.Contains(".lcl"))
+                if (ficheiro_inicial.Contains(".lcl"))
                 {
                     // This only records the file. It is opened later in Main_Load, after the data
                     // tables and the translation are loaded.
                     entrada = true;
-                    openFileDialog1.FileName = teste;
+                    openFileDialog1.FileName = ficheiro_inicial;
                 }
             }
             else

@@ -446,23 +446,23 @@ namespace Loop_Calculator
         }
         /// <summary>
         /// Applies the same central 2 limit when a panel is picked, but it deletes the last Sistema
-        /// row and subtracts that panel's Painel column 2. codigo stays 0 when no Painel name
+        /// row and subtracts that panel's Painel column 2. numlacos stays 0 when no Painel name
         /// matches, so the total is then unchanged.
         /// </summary>
         private void ver_expansiblemodules() {
-            int codigo = 0;
+            int numlacos = 0;
 
             if (this.check_for_psu(this.lstequipment.SelectedItem.ToString())) {
                 foreach (System.Data.DataRow row in this.loopDataSet.Painel.Rows) {
                     if (row[1].ToString() == this.lstequipment.SelectedItem.ToString()) {
-                        codigo = Convert.ToInt16(row[2]);
+                        numlacos = Convert.ToInt16(row[2]);
                         break;
                     }
                 }
 
                 if (this.central == 2 && numlacostotal > 96) {
                     this.message(5);
-                    this.numlacostotal -= codigo;
+                    this.numlacostotal -= numlacos;
                     this.loopDataSet.Sistema.Rows[this.loopDataSet.Sistema.Rows.Count - 1].Delete();
                     if (this.numlacostotal < 10) this.lbltotalacos.Text = "0" + this.numlacostotal.ToString(); else this.lbltotalacos.Text = this.numlacostotal.ToString();
                 }
