@@ -472,98 +472,98 @@ namespace Loop_Calculator {
         /// <summary>
         /// Altera os textos das classes segundo a lingua escolhida pelo cliente
         /// </summary>
-        private void traduzirvisual(int a) {
+        private void traduzirvisual(int idioma) {
             // altera is saved before any text changes and restored as the last step, so whatever
             // the assignments below set it to, the change flag after translating equals the flag
             // before. Translating alone never leaves the project looking edited, and never clears
             // an existing edit.
             altera1 = altera;
-            // Parameter a is the language index given to textos, so the interface can be
+            // Parameter idioma is the language index given to textos, so the interface can be
             // translated into a language other than the one held in lang.
-            fileToolStripMenuItem1.Text = Convert.ToString(textos(0, a));
-            newToolStripMenuItem1.Text = Convert.ToString(textos(1, a));
-            openToolStripMenuItem1.Text = Convert.ToString(textos(2, a));
-            saveToolStripMenuItem1.Text = Convert.ToString(textos(3, a));
-            saveAsToolStripMenuItem1.Text = Convert.ToString(textos(4, a));
-            printPreviewToolStripMenuItem1.Text = Convert.ToString(textos(5, a));
-            exitToolStripMenuItem1.Text = Convert.ToString(textos(6, a));
-            editToolStripMenuItem1.Text = Convert.ToString(textos(196, a));
-            editPriceToolStripMenuItem.Text = Convert.ToString(textos(197, a));
-            budgetToolStripMenuItem.Text = Convert.ToString(textos(180, a));
-            langToolStripMenuItem1.Text = Convert.ToString(textos(7, a));
-            portugueseToolStripMenuItem1.Text = Convert.ToString(textos(8, a));
-            englishToolStripMenuItem1.Text = Convert.ToString(textos(9, a));
-            germanToolStripMenuItem.Text = Convert.ToString(textos(10, a));
-            norskToolStripMenuItem.Text = Convert.ToString(textos(11, a));
-            suomiToolStripMenuItem.Text = Convert.ToString(textos(12, a));
-            svenskaToolStripMenuItem.Text = Convert.ToString(textos(13, a));
-            spanishlToolStripMenuItem.Text = Convert.ToString(textos(14, a));
-            helpToolStripMenuItem1.Text = Convert.ToString(textos(25,a));
-            contentsToolStripMenuItem1.Text = Convert.ToString(textos(26,a)); 
-            aboutToolStripMenuItem1.Text = Convert.ToString(textos(27, a));
-            btnsystem.Text = Convert.ToString(textos(28, a));
-            lblsystem.Text = Convert.ToString(textos(29, a));
-            btnlacos.Text = Convert.ToString(textos(30, a));
-            lblloop.Text = Convert.ToString(textos(31, a));
-            btnpainel.Text = Convert.ToString(textos(33, a));
-            btnrepeater.Text = Convert.ToString(textos(182, a));
-            btninterface.Text = Convert.ToString(textos(34, a));
-            btnsirene.Text = Convert.ToString(textos(35, a));
-            btnacessories.Text = Convert.ToString(textos(66, a));
-            btndetector.Text = Convert.ToString(textos(36, a));
-            btncallpoint.Text = Convert.ToString(textos(37, a));
-            btnsounder.Text = Convert.ToString(textos(38, a));
-            btnmodule.Text = Convert.ToString(textos(39, a));
-            lblmaxdispo.Text = Convert.ToString(textos(40, a));
-            lbliquisdispo.Text = Convert.ToString(textos(41, a));
-            lblialarmdispo.Text = Convert.ToString(textos(42, a));
-            tabPage1.Text = Convert.ToString(textos(43, a));
-            tabPage2.Text = Convert.ToString(textos(44, a));
-            tabPage3.Text = Convert.ToString(textos(45, a));
-            lbldataproj.Text = Convert.ToString(textos(46, a));
-            lbldatainfo.Text = Convert.ToString(textos(47, a));
-            lblrefproject.Text = Convert.ToString(textos(48, a));
-            lbldataproject.Text = Convert.ToString(textos(49, a));
-            lblnameproject.Text = Convert.ToString(textos(50, a));
-            lbllocalproject.Text = Convert.ToString(textos(51, a));
-            lblautorproject.Text = Convert.ToString(textos(52, a));
-            lblinstproject.Text = Convert.ToString(textos(53, a));
-            lblobsproject.Text = Convert.ToString(textos(54, a));
-            rdbjuno.Text =Convert.ToString(textos(128, a));
-            rdbjunior.Text = Convert.ToString(textos(127, a));
-            lblsispaineis.Text = Convert.ToString(textos(56, a));
-            lblsisinterface.Text = Convert.ToString(textos(57, a));
-            lblsireneconv.Text = Convert.ToString(textos(58, a));
-            lblacessorios.Text = Convert.ToString(textos(66, a));
-            grpBoxLacosTotal.Text = Convert.ToString(textos(59, a));
-            lbltotal.Text = Convert.ToString(textos(60, a));
-            lblsispaineis.Text = Convert.ToString(textos(61, a));
+            fileToolStripMenuItem1.Text = textos(0, idioma);
+            newToolStripMenuItem1.Text = textos(1, idioma);
+            openToolStripMenuItem1.Text = textos(2, idioma);
+            saveToolStripMenuItem1.Text = textos(3, idioma);
+            saveAsToolStripMenuItem1.Text = textos(4, idioma);
+            printPreviewToolStripMenuItem1.Text = textos(5, idioma);
+            exitToolStripMenuItem1.Text = textos(6, idioma);
+            editToolStripMenuItem1.Text = textos(196, idioma);
+            editPriceToolStripMenuItem.Text = textos(197, idioma);
+            budgetToolStripMenuItem.Text = textos(180, idioma);
+            langToolStripMenuItem1.Text = textos(7, idioma);
+            portugueseToolStripMenuItem1.Text = textos(8, idioma);
+            englishToolStripMenuItem1.Text = textos(9, idioma);
+            germanToolStripMenuItem.Text = textos(10, idioma);
+            norskToolStripMenuItem.Text = textos(11, idioma);
+            suomiToolStripMenuItem.Text = textos(12, idioma);
+            svenskaToolStripMenuItem.Text = textos(13, idioma);
+            spanishlToolStripMenuItem.Text = textos(14, idioma);
+            helpToolStripMenuItem1.Text = textos(25,idioma);
+            contentsToolStripMenuItem1.Text = textos(26,idioma); 
+            aboutToolStripMenuItem1.Text = textos(27, idioma);
+            btnsystem.Text = textos(28, idioma);
+            lblsystem.Text = textos(29, idioma);
+            btnlacos.Text = textos(30, idioma);
+            lblloop.Text = textos(31, idioma);
+            btnpainel.Text = textos(33, idioma);
+            btnrepeater.Text = textos(182, idioma);
+            btninterface.Text = textos(34, idioma);
+            btnsirene.Text = textos(35, idioma);
+            btnacessories.Text = textos(66, idioma);
+            btndetector.Text = textos(36, idioma);
+            btncallpoint.Text = textos(37, idioma);
+            btnsounder.Text = textos(38, idioma);
+            btnmodule.Text = textos(39, idioma);
+            lblmaxdispo.Text = textos(40, idioma);
+            lbliquisdispo.Text = textos(41, idioma);
+            lblialarmdispo.Text = textos(42, idioma);
+            tabPage1.Text = textos(43, idioma);
+            tabPage2.Text = textos(44, idioma);
+            tabPage3.Text = textos(45, idioma);
+            lbldataproj.Text = textos(46, idioma);
+            lbldatainfo.Text = textos(47, idioma);
+            lblrefproject.Text = textos(48, idioma);
+            lbldataproject.Text = textos(49, idioma);
+            lblnameproject.Text = textos(50, idioma);
+            lbllocalproject.Text = textos(51, idioma);
+            lblautorproject.Text = textos(52, idioma);
+            lblinstproject.Text = textos(53, idioma);
+            lblobsproject.Text = textos(54, idioma);
+            rdbjuno.Text =textos(128, idioma);
+            rdbjunior.Text = textos(127, idioma);
+            lblsispaineis.Text = textos(56, idioma);
+            lblsisinterface.Text = textos(57, idioma);
+            lblsireneconv.Text = textos(58, idioma);
+            lblacessorios.Text = textos(66, idioma);
+            grpBoxLacosTotal.Text = textos(59, idioma);
+            lbltotal.Text = textos(60, idioma);
+            lblsispaineis.Text = textos(61, idioma);
             // Headers are set by fixed column position. Reordering or inserting columns in these
             // grids moves each text onto a different column.
-            sistemaDataGridView.Columns[3].HeaderText = Convert.ToString(textos(62, a));
-            sistemaDataGridView.Columns[6].HeaderText = Convert.ToString(textos(63, a));
-            sistemaDataGridView.Columns[7].HeaderText = Convert.ToString(textos(64, a));
-            sistemaDataGridView.Columns[8].HeaderText = Convert.ToString(textos(65, a));
+            sistemaDataGridView.Columns[3].HeaderText = textos(62, idioma);
+            sistemaDataGridView.Columns[6].HeaderText = textos(63, idioma);
+            sistemaDataGridView.Columns[7].HeaderText = textos(64, idioma);
+            sistemaDataGridView.Columns[8].HeaderText = textos(65, idioma);
             // Text 68 is shared by column 1 of three grids, so changing it changes all three
             // headers.
-            sistemaInterfaceDataGridView.Columns[1].HeaderText = Convert.ToString(textos(68, a));
-            sistemaInterfaceDataGridView.Columns[2].HeaderText = Convert.ToString(textos(67, a));
-            sirenesDataGridView.Columns[1].HeaderText = Convert.ToString(textos(68, a));
-            sirenesDataGridView.Columns[2].HeaderText = Convert.ToString(textos(69, a));
-            acessoriosDataGridView.Columns[1].HeaderText = Convert.ToString(textos(68, a));
-            acessoriosDataGridView.Columns[2].HeaderText = Convert.ToString(textos(69, a));
-            lbliquistotal.Text = Convert.ToString(textos(70, a));
-            lblialarmtotal.Text = Convert.ToString(textos(71, a));
-            lblcapbattotal.Text = Convert.ToString(textos(72, a));
-            lblbateria.Text = Convert.ToString(textos(73, a));
-            lblsislacos.Text = Convert.ToString(textos(74, a));
-            lblloopinfo.Text = Convert.ToString(textos(76, a));
-            lblresultlaco.Text = Convert.ToString(textos(77, a));
-            grpboxinfo.Text = Convert.ToString(textos(78, a));
-            grpboxseccao.Text = Convert.ToString(textos(90, a));
-            grpboxlength.Text = Convert.ToString(textos(82, a));
-            grpboxres.Text = Convert.ToString(textos(85, a));
-            linkLabel1.Text = Convert.ToString(textos(83, a));
+            sistemaInterfaceDataGridView.Columns[1].HeaderText = textos(68, idioma);
+            sistemaInterfaceDataGridView.Columns[2].HeaderText = textos(67, idioma);
+            sirenesDataGridView.Columns[1].HeaderText = textos(68, idioma);
+            sirenesDataGridView.Columns[2].HeaderText = textos(69, idioma);
+            acessoriosDataGridView.Columns[1].HeaderText = textos(68, idioma);
+            acessoriosDataGridView.Columns[2].HeaderText = textos(69, idioma);
+            lbliquistotal.Text = textos(70, idioma);
+            lblialarmtotal.Text = textos(71, idioma);
+            lblcapbattotal.Text = textos(72, idioma);
+            lblbateria.Text = textos(73, idioma);
+            lblsislacos.Text = textos(74, idioma);
+            lblloopinfo.Text = textos(76, idioma);
+            lblresultlaco.Text = textos(77, idioma);
+            grpboxinfo.Text = textos(78, idioma);
+            grpboxseccao.Text = textos(90, idioma);
+            grpboxlength.Text = textos(82, idioma);
+            grpboxres.Text = textos(85, idioma);
+            linkLabel1.Text = textos(83, idioma);
 
             // One text feeds column 2 of all thirteen loop grids. A new loop grid has to be added
             // to each of these four chains, or it keeps its untranslated headers.
@@ -579,7 +579,7 @@ namespace Loop_Calculator {
             laco10dataGridView.Columns[2].HeaderText =
             laco11dataGridView.Columns[2].HeaderText =
             laco12dataGridView.Columns[2].HeaderText =
-            laco13dataGridView.Columns[2].HeaderText = Convert.ToString(textos(86, a));
+            laco13dataGridView.Columns[2].HeaderText = textos(86, idioma);
 
             laco1dataGridView.Columns[3].HeaderText =
             laco2dataGridView.Columns[3].HeaderText =
@@ -593,7 +593,7 @@ namespace Loop_Calculator {
             laco10dataGridView.Columns[3].HeaderText =
             laco11dataGridView.Columns[3].HeaderText =
             laco12dataGridView.Columns[3].HeaderText =
-            laco13dataGridView.Columns[3].HeaderText = Convert.ToString(textos(87, a));
+            laco13dataGridView.Columns[3].HeaderText = textos(87, idioma);
 
             laco1dataGridView.Columns[4].HeaderText =
             laco2dataGridView.Columns[4].HeaderText =
@@ -607,7 +607,7 @@ namespace Loop_Calculator {
             laco10dataGridView.Columns[4].HeaderText =
             laco11dataGridView.Columns[4].HeaderText =
             laco12dataGridView.Columns[4].HeaderText =
-            laco13dataGridView.Columns[4].HeaderText = Convert.ToString(textos(88, a));
+            laco13dataGridView.Columns[4].HeaderText = textos(88, idioma);
 
             // Only columns 2, 3, 4 and 7 of the loop grids get headers here.
             laco1dataGridView.Columns[7].HeaderText =
@@ -622,19 +622,19 @@ namespace Loop_Calculator {
             laco10dataGridView.Columns[7].HeaderText =
             laco11dataGridView.Columns[7].HeaderText =
             laco12dataGridView.Columns[7].HeaderText =
-            laco13dataGridView.Columns[7].HeaderText = Convert.ToString(textos(172, a));
+            laco13dataGridView.Columns[7].HeaderText = textos(172, idioma);
 
-            grpboxdevices.Text = Convert.ToString(textos(92, a));
-            lbldetector.Text = Convert.ToString(textos(93, a));
-            lblbotoneira.Text = Convert.ToString(textos(94, a));
-            lblsirene.Text = Convert.ToString(textos(95, a));
-            lblmodulo.Text = Convert.ToString(textos(96, a));
-            lbltotins.Text = Convert.ToString(textos(97, a));
-            lblinsert.Text = Convert.ToString(textos(98, a));
-            lbldisponi.Text = Convert.ToString(textos(99, a));
-            grpboxcurrent.Text = Convert.ToString(textos(100, a));
-            lblquisloop.Text = Convert.ToString(textos(101, a));
-            lblalarmeloop.Text = Convert.ToString(textos(102, a));
+            grpboxdevices.Text = textos(92, idioma);
+            lbldetector.Text = textos(93, idioma);
+            lblbotoneira.Text = textos(94, idioma);
+            lblsirene.Text = textos(95, idioma);
+            lblmodulo.Text = textos(96, idioma);
+            lbltotins.Text = textos(97, idioma);
+            lblinsert.Text = textos(98, idioma);
+            lbldisponi.Text = textos(99, idioma);
+            grpboxcurrent.Text = textos(100, idioma);
+            lblquisloop.Text = textos(101, idioma);
+            lblalarmeloop.Text = textos(102, idioma);
 
 
             // These two calls run after the fixed assignments, so any text they set on the same
