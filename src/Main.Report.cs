@@ -95,7 +95,7 @@ namespace Loop_Calculator
                 else if (obsTextBox.Lines.Length > 1)
                 {
                     SW.WriteLine(obsTextBox.Lines[0]);
-                    for (int i = 1; i < Convert.ToInt32(obsTextBox.Lines.Length); i++)
+                    for (int i = 1; i < obsTextBox.Lines.Length; i++)
                     {
                         SW.WriteLine(String.Format("{0,-20}{1}", "", obsTextBox.Lines[i].ToString()));
                     }
@@ -937,10 +937,10 @@ namespace Loop_Calculator
         {
             // currency is compared with moeda whether or not the dialog returned OK. A change is
             // kept in the Lang table and written through its adapter.
-            Price a = new Price(lang, moeda);
-            if (a.ShowDialog() == DialogResult.OK)
+            Price precos = new Price(lang, moeda);
+            if (precos.ShowDialog() == DialogResult.OK)
             {
-                currency = a.curren;
+                currency = precos.curren;
             }
             if (currency != moeda)
             {
@@ -969,8 +969,7 @@ namespace Loop_Calculator
             }
             // The setting is stored in column 2 of the first Lang row. This requires that table to
             // hold at least one row, because Rows[0] throws otherwise.
-            DataRow temp = loopDataSet.Lang.Rows[0];
-            temp[2] = orca;
+            loopDataSet.Lang.Rows[0][2] = orca;
             this.langBindingSource.EndEdit();
             this.langTableAdapter.Update(this.loopDataSet.Lang);
         }
