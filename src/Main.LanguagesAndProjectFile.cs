@@ -31,8 +31,7 @@ namespace Loop_Calculator
 
                 // The chosen index is kept in column 0 of the first Lang row and written back
                 // through the adapter at once, so it persists. That row must already exist.
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 0;
+                loopDataSet.Lang.Rows[0][0] = 0;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -100,8 +99,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 1;
+                loopDataSet.Lang.Rows[0][0] = 1;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -160,8 +158,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 2;
+                loopDataSet.Lang.Rows[0][0] = 2;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -220,8 +217,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 3;
+                loopDataSet.Lang.Rows[0][0] = 3;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -280,8 +276,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 4;
+                loopDataSet.Lang.Rows[0][0] = 4;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -340,8 +335,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 5;
+                loopDataSet.Lang.Rows[0][0] = 5;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -400,8 +394,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 6;
+                loopDataSet.Lang.Rows[0][0] = 6;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
@@ -460,8 +453,7 @@ namespace Loop_Calculator
 
                 int valor;
 
-                DataRow res = loopDataSet.Lang.Rows[0];
-                res[0] = 7;
+                loopDataSet.Lang.Rows[0][0] = 7;
 
                 langBindingSource.EndEdit();
                 langTableAdapter.Update(this.loopDataSet.Lang);
