@@ -325,7 +325,7 @@ namespace Loop_Calculator {
         {
             dispositivosTableAdapter.Fill(loopDataSet.Dispositivos);
 
-            string filtro;
+            string filtro_lacos;
 
             foreach(DataRow row in loopDataSet.Dispositivos.Rows)
             {
@@ -353,7 +353,7 @@ namespace Loop_Calculator {
             dispositivosTableAdapter.Update(loopDataSet.Dispositivos);
             // The filter is lifted while the rows are rewritten and then put back, so the bound
             // view ends with the same filter it had before.
-            filtro = lacosBindingSource.Filter;
+            filtro_lacos = lacosBindingSource.Filter;
             lacosBindingSource.RemoveFilter();
             // This walks the table itself, not the binding source, so every row is rewritten
             // whatever the filter hides.
@@ -377,7 +377,7 @@ namespace Loop_Calculator {
 
 
             }
-            lacosBindingSource.Filter = filtro;
+            lacosBindingSource.Filter = filtro_lacos;
         }
 
         private void locstring()
